@@ -9,38 +9,6 @@ namespace CalsaLia
     public partial class frmMCQ : Form
     {
         /// <summary>
-        /// One-based question number used to pick which ansid slot radioButton1_CheckedChanged
-        /// writes. Both navigation handlers move it together with idqu.
-        /// </summary>
-        int lablidis;
-        String ans;
-        /// <summary>
-        /// Zero-based row index into dt. Next and Previous change i, idqu and lablidis by one
-        /// together, so the gap between them never changes after load.
-        /// </summary>
-        int i;
-        /// <summary>
-        /// One-based question number shown as "Q. n". It also drives the button limits and the
-        /// checklbl dispatch.
-        /// </summary>
-        int idqu;
-        /// <summary>
-        /// Number of the question button whose highlight survives MouseLeave. Each lblbtnN leave
-        /// handler skips its reset when flag equals N. A value outside 0 to 25 also leaves every
-        /// button highlighted.
-        /// </summary>
-        int flag;
-        /// <summary>
-        /// Reset to 0 on every Next and Previous click.
-        /// </summary>
-        int TempFlag;
-        /// <summary>
-        /// One row per question. Each row holds the question, options A to D and the answer in
-        /// English, Marathi and Hindi, read by column name.
-        /// </summary>
-        DataTable dt;
-
-        /// <summary>
         /// English text of the option chosen for each question slot, stored with the same six-space
         /// prefix the radio buttons show. Being public static, these can be read by class name from
         /// other forms and outlive this form instance. They stay null until that question is
@@ -715,46 +683,5 @@ namespace CalsaLia
             }
 
         }
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.RadioButton radioButton4;
-        private System.Windows.Forms.RadioButton radioButton3;
-        private System.Windows.Forms.RadioButton radioButton2;
-        private System.Windows.Forms.RadioButton radioButton1;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.ComboBox cmb_Language;
-        private System.Windows.Forms.Label lblbtn1;
-        private System.Windows.Forms.Label lblbtn2;
-        private System.Windows.Forms.Label lblbtn3;
-        private System.Windows.Forms.Label lblbtn4;
-        private System.Windows.Forms.Label lblbtn5;
-        private System.Windows.Forms.Label lblbtn6;
-        private System.Windows.Forms.Label lblbtn7;
-        private System.Windows.Forms.Label lblbtn8;
-        private System.Windows.Forms.Label lblbtn9;
-        private System.Windows.Forms.Label lblbtn10;
-        private System.Windows.Forms.Label lblbtn11;
-        private System.Windows.Forms.Label lblbtn12;
-        private System.Windows.Forms.Label lblbtn13;
-        private System.Windows.Forms.Label lblbtn14;
-        private System.Windows.Forms.Label lblbtn15;
-        private System.Windows.Forms.Label lblbtn16;
-        private System.Windows.Forms.Label lblbtn17;
-        private System.Windows.Forms.Label lblbtn18;
-        private System.Windows.Forms.Label lblbtn19;
-        private System.Windows.Forms.Label lblbtn20;
-        private System.Windows.Forms.Label lblbtn21;
-        private System.Windows.Forms.Label lblbtn22;
-        private System.Windows.Forms.Label lblbtn23;
-        private System.Windows.Forms.Label lblbtn24;
-        private System.Windows.Forms.Label lblbtn25;
-        private System.Windows.Forms.TextBox txt_Question;
-        /// <summary>
-        /// Letter labels for the options, hidden and shown together with their radio buttons.
-        /// </summary>
-        private System.Windows.Forms.Label lblA;
-        private System.Windows.Forms.Label lblD;
-        private System.Windows.Forms.Label lblC;
-        private System.Windows.Forms.Label lblB;
     }
 }

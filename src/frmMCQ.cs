@@ -56,6 +56,16 @@ namespace CalsaLia
         /// Value that every checklbl method copies into flag as its last step.
         /// </summary>
         int TempFlag = 0;
+        /// <summary>
+        /// Section now open, 1 objective to 5 speed passage. frmSubmission grades and names the
+        /// section by it.
+        /// </summary>
+        public static int section = 0;
+        /// <summary>
+        /// Number of the question set taken in Load. The e-mail, letter, statement and passage of
+        /// the set share it as their ID.
+        /// </summary>
+        public static string SrNum;
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TextBox txt_Question;

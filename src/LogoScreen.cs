@@ -1,0 +1,66 @@
+using System;
+using System.Windows.Forms;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// The exam's top strip. The section forms move it to (0, 30) and keep it on top.
+    /// </summary>
+    public class LogoScreen : Form
+    {
+        public LogoScreen()
+        {
+            InitializeComponent();
+            this.Width = Screen.PrimaryScreen.WorkingArea.Width;
+            lbl_Candidate.Text = frmlogin.wpm + " wpm, " + frmlogin.lang;
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lbl_Title = new System.Windows.Forms.Label();
+            this.lbl_Candidate = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // lbl_Title
+            // 
+            this.lbl_Title.AutoSize = true;
+            this.lbl_Title.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Bold);
+            this.lbl_Title.ForeColor = System.Drawing.Color.White;
+            this.lbl_Title.Location = new System.Drawing.Point(10, 8);
+            this.lbl_Title.Name = "lbl_Title";
+            this.lbl_Title.Text = "Practice Exam";
+            // 
+            // lbl_Candidate
+            // 
+            this.lbl_Candidate.AutoSize = true;
+            this.lbl_Candidate.Font = new System.Drawing.Font("Times New Roman", 11F);
+            this.lbl_Candidate.ForeColor = System.Drawing.Color.White;
+            this.lbl_Candidate.Location = new System.Drawing.Point(200, 11);
+            this.lbl_Candidate.Name = "lbl_Candidate";
+            // 
+            // LogoScreen
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.SteelBlue;
+            this.ClientSize = new System.Drawing.Size(1024, 40);
+            this.Controls.Add(this.lbl_Title);
+            this.Controls.Add(this.lbl_Candidate);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "LogoScreen";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Location = new System.Drawing.Point(0, 0);
+            this.Text = "LogoScreen";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbl_Title;
+        private System.Windows.Forms.Label lbl_Candidate;
+    }
+}

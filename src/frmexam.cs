@@ -1,0 +1,68 @@
+using System;
+using System.Windows.Forms;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// The exam hub. Each time it opens it starts the section that frmSubmission does not open
+    /// itself: the objective section first, then the e-mail section.
+    /// </summary>
+    public class frmexam : Form
+    {
+        /// <summary>
+        /// 1 while the submission dialog is open, so a second Submit click does nothing.
+        /// </summary>
+        public static int flag = 0;
+
+        public frmexam()
+        {
+            InitializeComponent();
+        }
+
+        private void frmexam_Load(object sender, EventArgs e)
+        {
+            if (frmInstruction.flag == 0)
+            {
+                frmMCQ.section = 1;
+                lbl_Section.Text = "Section 1: Objective";
+                frmMCQ mcq = new frmMCQ();
+                mcq.Show();
+            }
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lbl_Section = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            // 
+            // lbl_Section
+            // 
+            this.lbl_Section.AutoSize = true;
+            this.lbl_Section.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Bold);
+            this.lbl_Section.Location = new System.Drawing.Point(10, 10);
+            this.lbl_Section.Name = "lbl_Section";
+            // 
+            // frmexam
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(400, 40);
+            this.Controls.Add(this.lbl_Section);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Location = new System.Drawing.Point(0, 72);
+            this.Name = "frmexam";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Exam";
+            this.Load += new System.EventHandler(this.frmexam_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label lbl_Section;
+    }
+}
