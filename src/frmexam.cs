@@ -28,6 +28,23 @@ namespace CalsaLia
                 frmMCQ mcq = new frmMCQ();
                 mcq.Show();
             }
+            else if (frmInstruction.flag == 1)
+            {
+                // At 50 wpm section 2 is Mobile Computing, which has no form of its own here: it
+                // is submitted from the top strip.
+                frmMCQ.section = 2;
+                lbl_Section.Text = frmlogin.wpm == "50" ? "Section 2: Mobile Computing" : "Section 2: E-mail";
+                if (frmlogin.wpm == "30")
+                {
+                    frmemail email = new frmemail();
+                    email.Show();
+                }
+                else if (frmlogin.wpm == "40")
+                {
+                    frm40email email40 = new frm40email();
+                    email40.Show();
+                }
+            }
         }
 
         #region Windows Form Designer generated code

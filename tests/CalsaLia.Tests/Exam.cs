@@ -72,6 +72,21 @@ namespace CalsaLia.Tests
                 .Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
+        static Timer messageBoxCloser;
+
+        /// <summary>Closes each message box as soon as it shows, so a modal note does not stop a test.</summary>
+        public static void AnswerMessageBoxes()
+        {
+            if (messageBoxCloser != null) return;
+            messageBoxCloser = new Timer { Interval = 100 };
+            messageBoxCloser.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    f.Close();
+            };
+            messageBoxCloser.Start();
+        }
+
         public static void CloseAll()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
