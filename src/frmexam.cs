@@ -25,8 +25,16 @@ namespace CalsaLia
             {
                 frmMCQ.section = 1;
                 lbl_Section.Text = "Section 1: Objective";
-                frmMCQ mcq = new frmMCQ();
-                mcq.Show();
+                if (frmlogin.wpm == "50")
+                {
+                    frm50MCQ mcq50 = new frm50MCQ();
+                    mcq50.Show();
+                }
+                else
+                {
+                    frmMCQ mcq = new frmMCQ();
+                    mcq.Show();
+                }
             }
             else if (frmInstruction.flag == 1)
             {

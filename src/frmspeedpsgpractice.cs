@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.Data.OleDb;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace CalsaLia
+{
+    /// <summary>
+    /// Speed passage section: the set's passage beside a box to type it in. What is typed is kept
+    /// in the statics, because frmSubmission counts it on a new instance.
+    /// </summary>
+    public class frmspeedpsgpractice : Form
+    {
+        public static string passage = "";
+        public static string typedtext = "";
+        /// <summary>
+        /// Counts for the result screen: words typed, typed right, typed wrong (a wrong, extra or
+        /// skipped word) and passage words not reached.
+        /// </summary>
+        public static int typedwords = 0;
+        public static int correctwords = 0;
+        public static int wrongwords = 0;
+        public static int untypedwords = 0;
+
+        public frmspeedpsgpractice()
+        {
+            InitializeComponent();
+        }
+
+        private void frmspeedpsgpractice_Load(object sender, EventArgs e)
+        {
+            frmMCQ.section = 5;
+            OleDbDataAdapter da = new OleDbDataAdapter("SELECT Passage from tb_speedpasg where ID = ? and Wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
+            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            passage = dt.Rows[0]["Passage"].ToString();
+            rtb_Passage.Text = passage;
+            rtb_Typed_TextChanged(sender, e);
+        }
+
+        private void rtb_Typed_TextChanged(object sender, EventArgs e)
+        {
+            typedtext = rtb_Typed.Text;
+        }
+
+        /// <summary>
+        /// Compares the typed words with the passage in order, words split on spaces, tabs and
+        /// line breaks. A typed word that does not match is taken as an extra word when the word
+        /// after it matches, as one skipped passage word when it matches the passage word after,
+        /// and as a wrong word otherwise.
+        /// </summary>
+        public void maincalculation()
+        {
+            string[] model = passage.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray();
+            string[] typed = typedtext.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray();
+            typedwords = typed.Length;
+            correctwords = 0;
+            wrongwords = 0;
+            int j = 0;
+            for (int i = 0; i < typed.Length; i++)
+            {
+                if (j < model.Length && typed[i] == model[j])
+                {
+                    correctwords++;
+                    j++;
+                }
+                else if (j + 1 < model.Length && typed[i] == model[j + 1])
+                {
+                    correctwords++;
+                    wrongwords++;
+                    j += 2;
+                }
+                else if (i + 1 < typed.Length && j < model.Length && typed[i + 1] == model[j])
+                {
+                    wrongwords++;
+                }
+                else
+                {
+                    wrongwords++;
+                    j++;
+                }
+            }
+            untypedwords = Math.Max(model.Length - j, 0);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.rtb_Passage = new System.Windows.Forms.RichTextBox();
+            this.rtb_Typed = new System.Windows.Forms.RichTextBox();
+            this.SuspendLayout();
+            // 
+            // rtb_Passage
+            // 
+            this.rtb_Passage.Font = new System.Drawing.Font("Times New Roman", 12F);
+            this.rtb_Passage.Location = new System.Drawing.Point(12, 12);
+            this.rtb_Passage.Name = "rtb_Passage";
+            this.rtb_Passage.ReadOnly = true;
+            this.rtb_Passage.Size = new System.Drawing.Size(500, 440);
+            this.rtb_Passage.TabStop = false;
+            this.rtb_Passage.Text = "";
+            // 
+            // rtb_Typed
+            // 
+            this.rtb_Typed.Font = new System.Drawing.Font("Times New Roman", 12F);
+            this.rtb_Typed.Location = new System.Drawing.Point(524, 12);
+            this.rtb_Typed.Name = "rtb_Typed";
+            this.rtb_Typed.Size = new System.Drawing.Size(500, 440);
+            this.rtb_Typed.TabIndex = 0;
+            this.rtb_Typed.Text = "";
+            this.rtb_Typed.TextChanged += new System.EventHandler(this.rtb_Typed_TextChanged);
+            // 
+            // frmspeedpsgpractice
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1036, 464);
+            this.Controls.Add(this.rtb_Passage);
+            this.Controls.Add(this.rtb_Typed);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Location = new System.Drawing.Point(0, 75);
+            this.Name = "frmspeedpsgpractice";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "Speed Passage Section";
+            this.Load += new System.EventHandler(this.frmspeedpsgpractice_Load);
+            this.ResumeLayout(false);
+        }
+
+        #endregion
+
+        private System.Windows.Forms.RichTextBox rtb_Passage;
+        private System.Windows.Forms.RichTextBox rtb_Typed;
+    }
+}
