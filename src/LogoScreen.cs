@@ -13,6 +13,21 @@ namespace CalsaLia
             InitializeComponent();
             this.Width = Screen.PrimaryScreen.WorkingArea.Width;
             lbl_Candidate.Text = frmlogin.wpm + " wpm, " + frmlogin.lang;
+            btn_Submit.Left = this.Width - btn_Submit.Width - 20;
+        }
+
+        /// <summary>
+        /// Submits the open section through the submission dialog, unless it is open already.
+        /// </summary>
+        private void btn_Submit_Click(object sender, EventArgs e)
+        {
+            if (frmexam.flag == 0)
+            {
+                frmWaitProgress frmwaitprogress = new frmWaitProgress();
+                frmwaitprogress.Show();
+                frmSubmission frmsubmission = new frmSubmission();
+                frmsubmission.Show();
+            }
         }
 
         #region Windows Form Designer generated code
@@ -21,6 +36,7 @@ namespace CalsaLia
         {
             this.lbl_Title = new System.Windows.Forms.Label();
             this.lbl_Candidate = new System.Windows.Forms.Label();
+            this.btn_Submit = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lbl_Title
@@ -40,6 +56,17 @@ namespace CalsaLia
             this.lbl_Candidate.Location = new System.Drawing.Point(200, 11);
             this.lbl_Candidate.Name = "lbl_Candidate";
             // 
+            // btn_Submit
+            // 
+            this.btn_Submit.BackColor = System.Drawing.Color.White;
+            this.btn_Submit.Location = new System.Drawing.Point(900, 5);
+            this.btn_Submit.Name = "btn_Submit";
+            this.btn_Submit.Size = new System.Drawing.Size(100, 30);
+            this.btn_Submit.TabIndex = 0;
+            this.btn_Submit.Text = "Submit";
+            this.btn_Submit.UseVisualStyleBackColor = false;
+            this.btn_Submit.Click += new System.EventHandler(this.btn_Submit_Click);
+            // 
             // LogoScreen
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -48,6 +75,7 @@ namespace CalsaLia
             this.ClientSize = new System.Drawing.Size(1024, 40);
             this.Controls.Add(this.lbl_Title);
             this.Controls.Add(this.lbl_Candidate);
+            this.Controls.Add(this.btn_Submit);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "LogoScreen";
             this.ShowInTaskbar = false;
@@ -62,5 +90,6 @@ namespace CalsaLia
 
         private System.Windows.Forms.Label lbl_Title;
         private System.Windows.Forms.Label lbl_Candidate;
+        private System.Windows.Forms.Button btn_Submit;
     }
 }

@@ -404,7 +404,7 @@ namespace CalsaLia
 
                 try
                 {
-                    string dirpath1 = "C:\\Universal Test Master Pre-Test\\files";
+                    string dirpath1 = Program.FilesFolder;
                     string[] file2 = System.IO.Directory.GetFiles(dirpath1, "*.*");
 
                     string letter = frmletterPractice.filename;
@@ -426,8 +426,7 @@ namespace CalsaLia
                             else
                             {
                                 latest = s;
-                                string[] firstsplit = s.Split('\\');
-                                tempFile = firstsplit.Last();
+                                tempFile = Path.GetFileName(s);
                             }
                         }
 
@@ -440,22 +439,22 @@ namespace CalsaLia
 
                 try
                 {
-                    DirectoryInfo di = new DirectoryInfo("C:\\Universal Test Master Pre-Test\\files\\pcid");
+                    DirectoryInfo di = new DirectoryInfo(Path.Combine(Program.FilesFolder, "pcid"));
                     // The folder must exist before DecryptFile creates the output file in it. Both
                     // branches then decrypt the same way.
                     if (!di.Exists)
                     {
                         di.Create();
-                        string path = @"C:\Universal Test Master Pre-Test\files\pcid";
+                        string path = Path.Combine(Program.FilesFolder, "pcid");
                         string path1 = @latest;
-                        DecryptFile(path1, path + "\\" + tempFile);
+                        DecryptFile(path1, Path.Combine(path, tempFile));
 
                     }
                     else
                     {
-                        string path = @"C:\Universal Test Master Pre-Test\files\pcid";
+                        string path = Path.Combine(Program.FilesFolder, "pcid");
                         string path1 = @latest;
-                        DecryptFile(path1, path + "\\" + tempFile);
+                        DecryptFile(path1, Path.Combine(path, tempFile));
                     }
                 }
                 catch (Exception ex)
@@ -474,7 +473,7 @@ namespace CalsaLia
         /// </summary>
         /// <param name="inputFile"></param>
         /// <param name="outputFile"></param>
-        public void DecryptFile(string inputFile, string outputFile)
+        public static void DecryptFile(string inputFile, string outputFile)
         {
 
             // UnicodeEncoding is UTF-16, two bytes per character, so a key string of n characters
@@ -524,8 +523,8 @@ namespace CalsaLia
             oMissing = System.Reflection.Missing.Value;
             object filepath1 = "";
             // GetFiles returns full paths, so each entry can be compared with files1 directly.
-            string[] files = System.IO.Directory.GetFiles("C:\\Universal Test Master Pre-Test\\files\\Data\\");
-            string files1 = "C:\\Universal Test Master Pre-Test\\files\\Data\\" + frmletterPractice.imagenames + ".docx";
+            string[] files = System.IO.Directory.GetFiles(Path.Combine(Program.FilesFolder, "Data"));
+            string files1 = Path.Combine(Program.FilesFolder, "Data", frmletterPractice.imagenames + ".docx");
             try
             {
                 foreach (string file in files)
@@ -566,7 +565,7 @@ namespace CalsaLia
                             // check is static and not reset here, so after one successful load it
                             // stays 1 for later instances in the same run.
                             check = 1;
-                            string path = "C:\\Universal Test Master Pre-Test\\files\\Data\\" + frmletterPractice.imagenames + ".docx";
+                            string path = Path.Combine(Program.FilesFolder, "Data", frmletterPractice.imagenames + ".docx");
                             filepath1 = path;
                             try
                             {
@@ -622,7 +621,7 @@ namespace CalsaLia
                             // getfile must run first because it sets tempFile, which names the
                             // decrypted model copy opened below.
                             getfile();
-                            object Tempfilepath = "C:\\Universal Test Master Pre-Test\\files\\pcid\\" + tempFile;
+                            object Tempfilepath = Path.Combine(Program.FilesFolder, "pcid", tempFile);
                             TempwordApp = new Word.Application();
                             TempwordApp.Visible = false;
                             object path2 = System.Reflection.Missing.Value;
@@ -685,8 +684,8 @@ namespace CalsaLia
                             {
                                 // Deletes the pcid file named after imagenames if present;
                                 // failures are ignored.
-                                string[] file2 = System.IO.Directory.GetFiles("C:\\Universal Test Master Pre-Test\\files\\pcid\\");
-                                string letter = "C:\\Universal Test Master Pre-Test\\files\\pcid\\" + frmletterPractice.imagenames + ".docx";
+                                string[] file2 = System.IO.Directory.GetFiles(Path.Combine(Program.FilesFolder, "pcid"));
+                                string letter = Path.Combine(Program.FilesFolder, "pcid", frmletterPractice.imagenames + ".docx");
                                 foreach (string s1 in file2)
                                 {
 

@@ -1,13 +1,13 @@
 using System;
+using System.Data;
+using System.Data.OleDb;
+using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Reflection;
-using MySql.Data.MySqlClient;
 using Microsoft.Office.Interop.Excel;
 using _Excel = Microsoft.Office.Interop.Excel;
 using Excel = Microsoft.Office.Interop.Excel;
-using Alchemy;
-using Alchemy.Classes;
 using System.Runtime.InteropServices;
 using System.Management;
 
@@ -15,6 +15,102 @@ namespace CalsaLia
 {
     public partial class frmStatementsPractice : Form
     {
+        public frmStatementsPractice()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Candidate's workbook, files\Data\&lt;imagenamess&gt;.xlsx, in its Excel instance.
+        /// </summary>
+        Excel.Application excelapplication;
+        Excel.Workbook workbook;
+        /// <summary>
+        /// Model statement of the set, in a second Excel instance, while typingcheck reads it.
+        /// </summary>
+        Excel.Application ExcelObj;
+        Excel.Workbook theWorkbook;
+        /// <summary>
+        /// First sheet of the candidate's workbook. frmSubmission protects it while the candidate
+        /// decides.
+        /// </summary>
+        public static Excel.Worksheet worksheet;
+        /// <summary>
+        /// Name of the statement picture and of the candidate's workbook.
+        /// </summary>
+        public static string imagenamess = "";
+        /// <summary>
+        /// File name of the model statement in the files folder.
+        /// </summary>
+        public static string statementfile = "";
+        /// <summary>
+        /// Cells of the model statement, and how many of them the candidate typed the same.
+        /// </summary>
+        public static int totalcells = 0;
+        public static int rightcells = 0;
+
+        static string WorkbookPath()
+        {
+            return Path.Combine(Program.FilesFolder, "Data", imagenamess + ".xlsx");
+        }
+
+        private void frmStatementsPractice_Load(object sender, EventArgs e)
+        {
+            frmMCQ.section = 4;
+            OleDbDataAdapter da = new OleDbDataAdapter("SELECT StatementImage, StatementFile from tb_wordExcel where ID = ? and wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
+            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
+            System.Data.DataTable dt = new System.Data.DataTable();
+            da.Fill(dt);
+            imagenamess = dt.Rows[0]["StatementImage"].ToString();
+            statementfile = dt.Rows[0]["StatementFile"].ToString();
+
+            // Owned by this form, so the picture closes when the section does.
+            frmStatementImage picture = new frmStatementImage();
+            picture.Show(this);
+
+            Directory.CreateDirectory(Path.Combine(Program.FilesFolder, "Data"));
+            excelapplication = new Excel.Application();
+            if (File.Exists(WorkbookPath()))
+            {
+                workbook = excelapplication.Workbooks.Open(WorkbookPath());
+            }
+            else
+            {
+                workbook = excelapplication.Workbooks.Add();
+                workbook.SaveAs(WorkbookPath());
+            }
+            worksheet = workbook.Worksheets[1];
+            ddlminute.Text = "Type the statement in Excel, in " + WorkbookPath();
+        }
+
+        /// <summary>
+        /// Compares each cell of the model statement with the same cell of the candidate's sheet,
+        /// as text with the spaces around it left out.
+        /// </summary>
+        public void typingcheck()
+        {
+            ExcelObj = new Excel.Application();
+            theWorkbook = ExcelObj.Workbooks.Open(Path.Combine(Program.FilesFolder, statementfile));
+            Excel.Range model = theWorkbook.Worksheets[1].UsedRange;
+            Excel.Range typed = worksheet.Cells;
+            totalcells = 0;
+            rightcells = 0;
+            for (int row = 1; row <= model.Rows.Count; row++)
+                for (int column = 1; column <= model.Columns.Count; column++)
+                {
+                    string text = model[row, column].Text.Trim();
+                    if (text == "") continue;
+                    totalcells++;
+                    if (typed[row, column].Text.Trim() == text) rightcells++;
+                }
+            theWorkbook.Close(false, Type.Missing, Type.Missing);
+            ExcelObj.Quit();
+            theWorkbook = null;
+            ExcelObj = null;
+        }
+
         private void btn_exit_Click(object sender, EventArgs e)
         {
 

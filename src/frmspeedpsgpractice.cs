@@ -48,43 +48,52 @@ namespace CalsaLia
         }
 
         /// <summary>
-        /// Compares the typed words with the passage in order, words split on spaces, tabs and
-        /// line breaks. A typed word that does not match is taken as an extra word when the word
-        /// after it matches, as one skipped passage word when it matches the passage word after,
-        /// and as a wrong word otherwise.
+        /// Counts the typed words against the passage, words split on spaces, tabs and line
+        /// breaks.
         /// </summary>
         public void maincalculation()
         {
-            string[] model = passage.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray();
-            string[] typed = typedtext.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray();
-            typedwords = typed.Length;
-            correctwords = 0;
-            wrongwords = 0;
-            int j = 0;
+            int[] counts = CompareWords(passage.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray(),
+                typedtext.Split(' ', '\t', '\n', '\r').Where(w => w != "").ToArray());
+            typedwords = counts[0];
+            correctwords = counts[1];
+            wrongwords = counts[2];
+            untypedwords = counts[3];
+        }
+
+        /// <summary>
+        /// Compares typed words with model words in order and returns the counts of words typed,
+        /// typed right, typed wrong and model words not reached. A typed word that does not match
+        /// is taken as an extra word when the word after it matches, as one skipped model word
+        /// (counted wrong) when it matches the model word after, and as a wrong word otherwise.
+        /// </summary>
+        public static int[] CompareWords(string[] model, string[] typed)
+        {
+            int right = 0, wrong = 0, j = 0;
             for (int i = 0; i < typed.Length; i++)
             {
                 if (j < model.Length && typed[i] == model[j])
                 {
-                    correctwords++;
+                    right++;
                     j++;
                 }
                 else if (j + 1 < model.Length && typed[i] == model[j + 1])
                 {
-                    correctwords++;
-                    wrongwords++;
+                    right++;
+                    wrong++;
                     j += 2;
                 }
                 else if (i + 1 < typed.Length && j < model.Length && typed[i + 1] == model[j])
                 {
-                    wrongwords++;
+                    wrong++;
                 }
                 else
                 {
-                    wrongwords++;
+                    wrong++;
                     j++;
                 }
             }
-            untypedwords = Math.Max(model.Length - j, 0);
+            return new[] { typed.Length, right, wrong, Math.Max(model.Length - j, 0) };
         }
 
         #region Windows Form Designer generated code
