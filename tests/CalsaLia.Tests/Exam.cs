@@ -18,6 +18,9 @@ namespace CalsaLia.Tests
     {
         static string Folder { get { return AppDomain.CurrentDomain.BaseDirectory; } }
 
+        /// <summary>The files folder beside the program, as the default setting names it.</summary>
+        public static string Files { get { return Path.Combine(Folder, "files"); } }
+
         /// <summary>Makes a fresh database and resets the exam's static state.</summary>
         public static void NewDatabase(params string[] extraSql)
         {
