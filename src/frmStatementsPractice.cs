@@ -66,9 +66,10 @@ namespace CalsaLia
             imagenamess = dt.Rows[0]["StatementImage"].ToString();
             statementfile = dt.Rows[0]["StatementFile"].ToString();
 
-            // Owned by this form, so the picture closes when the section does.
             frmStatementImage picture = new frmStatementImage();
-            picture.Show(this);
+            picture.Show();
+            // The picture closes when the section does.
+            FormClosed += (s, a) => picture.Close();
 
             Directory.CreateDirectory(Path.Combine(Program.FilesFolder, "Data"));
             excelapplication = new Excel.Application();

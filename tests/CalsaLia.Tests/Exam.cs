@@ -35,6 +35,7 @@ namespace CalsaLia.Tests
             }
             frmInstruction.flag = 0;
             frmexam.flag = 0;
+            frmSubmission.mcqMarks = 0;
             foreach (FieldInfo f in typeof(frmMCQ).GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.Name.StartsWith("ansid")))
                 f.SetValue(null, null);
         }
@@ -73,6 +74,17 @@ namespace CalsaLia.Tests
         {
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>Lets the forms' timers run, as the program does between two clicks.</summary>
+        public static void Idle()
+        {
+            var until = DateTime.Now.AddMilliseconds(400);
+            while (DateTime.Now < until)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
         }
 
         static Timer messageBoxCloser;
