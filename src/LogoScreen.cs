@@ -80,7 +80,7 @@ namespace CalsaLia
             this.Name = "LogoScreen";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Location = new System.Drawing.Point(0, 0);
+            this.Location = new System.Drawing.Point(0, 30);
             this.Text = "LogoScreen";
             this.ResumeLayout(false);
             this.PerformLayout();
