@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Data;
+using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 
@@ -18,6 +20,21 @@ namespace CalsaLia
                 string folder = ConfigurationManager.AppSettings["FilesFolder"];
                 return string.IsNullOrEmpty(folder) ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "files") : folder;
             }
+        }
+
+        /// <summary>
+        /// The row of a section table (tb_mail, tb_wordExcel, tb_speedpasg) for the exam's question
+        /// set, speed and language: its ID is the objective set's number.
+        /// </summary>
+        public static DataRow SetRow(string table)
+        {
+            OleDbDataAdapter da = new OleDbDataAdapter("SELECT * from " + table + " where ID = ? and wpm = ? and Lang = ?", new OleDbConnection(con()));
+            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
+            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            return dt.Rows[0];
         }
 
         [STAThread]

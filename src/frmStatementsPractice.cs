@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
@@ -57,14 +55,9 @@ namespace CalsaLia
         private void frmStatementsPractice_Load(object sender, EventArgs e)
         {
             frmMCQ.section = 4;
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT StatementImage, StatementFile from tb_wordExcel where ID = ? and wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
-            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
-            System.Data.DataTable dt = new System.Data.DataTable();
-            da.Fill(dt);
-            imagenamess = dt.Rows[0]["StatementImage"].ToString();
-            statementfile = dt.Rows[0]["StatementFile"].ToString();
+            System.Data.DataRow row = Program.SetRow("tb_wordExcel");
+            imagenamess = row["StatementImage"].ToString();
+            statementfile = row["StatementFile"].ToString();
 
             frmStatementImage picture = new frmStatementImage();
             picture.Show();

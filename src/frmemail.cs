@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -32,20 +31,6 @@ namespace CalsaLia
         }
 
         /// <summary>
-        /// The set's tb_mail row: ID is the objective set's number, for this speed and language.
-        /// </summary>
-        public static DataRow MailRow()
-        {
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT * from tb_mail where ID = ? and wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
-            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            return dt.Rows[0];
-        }
-
-        /// <summary>
         /// Words split on spaces and tabs, as the detail result forms split them.
         /// </summary>
         public static bool SameWords(string typed, string actual)
@@ -55,7 +40,7 @@ namespace CalsaLia
 
         private void frmemail_Load(object sender, EventArgs e)
         {
-            txt_Question.Text = MailRow()["Question"].ToString();
+            txt_Question.Text = Program.SetRow("tb_mail")["Question"].ToString();
             txt_TextChanged(sender, e);
         }
 
@@ -73,7 +58,7 @@ namespace CalsaLia
         /// </summary>
         public void calculation()
         {
-            DataRow row = MailRow();
+            DataRow row = Program.SetRow("tb_mail");
             actualMailto = row["MailTo"].ToString();
             actualSubject = row["Subject"].ToString();
             actualAttachment = row["Attachment1"].ToString();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -99,6 +98,12 @@ namespace CalsaLia
             InitializeComponent();
         }
 
+        Word.Document Open(object path)
+        {
+            return wordApp.Documents.Open(ref path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
+                ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+        }
+
         static string DocumentPath()
         {
             return Path.Combine(Program.FilesFolder, "Data", imagenames + ".docx");
@@ -107,13 +112,7 @@ namespace CalsaLia
         private void frmletterPractice_Load(object sender, EventArgs e)
         {
             frmMCQ.section = 3;
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT * from tb_wordExcel where ID = ? and wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
-            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            DataRow row = dt.Rows[0];
+            DataRow row = Program.SetRow("tb_wordExcel");
             imagenames = row["LetterImage"].ToString();
             filename = row["LetterFile"].ToString();
             ParaHeadEnclo = row["ParaHeadEnclo"].ToString();
@@ -130,16 +129,14 @@ namespace CalsaLia
             picture.Show();
 
             Directory.CreateDirectory(Path.Combine(Program.FilesFolder, "Data"));
-            object path = DocumentPath();
             if (File.Exists(DocumentPath()))
             {
-                wordDoc = wordApp.Documents.Open(ref path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
-                    ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+                wordDoc = Open(DocumentPath());
             }
             else
             {
                 wordDoc = wordApp.Documents.Add();
-                wordDoc.SaveAs2(path);
+                wordDoc.SaveAs2(DocumentPath());
             }
             lbl_Document.Text = "Type the letter in Word, in " + DocumentPath();
         }
@@ -189,15 +186,11 @@ namespace CalsaLia
             Directory.CreateDirectory(pcid);
             string modelPath = Path.Combine(pcid, filename);
             frmLetterDetailResult.DecryptFile(Path.Combine(Program.FilesFolder, filename), modelPath);
-            object path = modelPath;
-            Word.Document modelDoc = wordApp.Documents.Open(ref path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
-                ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+            Word.Document modelDoc = Open(modelPath);
             List<Word.Paragraph> model = Lines(modelDoc);
             int modelParagraphs = modelDoc.Paragraphs.Count;
             File.Delete(modelPath);
-            path = DocumentPath();
-            Word.Document typedDoc = wordApp.Documents.Open(ref path, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing,
-                ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+            Word.Document typedDoc = Open(DocumentPath());
             List<Word.Paragraph> typed = Lines(typedDoc);
 
             totalword = correct = incorrect = untypewords = 0;

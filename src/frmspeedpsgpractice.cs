@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.OleDb;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -31,13 +29,7 @@ namespace CalsaLia
         private void frmspeedpsgpractice_Load(object sender, EventArgs e)
         {
             frmMCQ.section = 5;
-            OleDbDataAdapter da = new OleDbDataAdapter("SELECT Passage from tb_speedpasg where ID = ? and Wpm = ? and Lang = ?", new OleDbConnection(Program.con()));
-            da.SelectCommand.Parameters.AddWithValue("?", frmMCQ.SrNum);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.wpm);
-            da.SelectCommand.Parameters.AddWithValue("?", frmlogin.lang);
-            DataTable dt = new DataTable();
-            da.Fill(dt);
-            passage = dt.Rows[0]["Passage"].ToString();
+            passage = Program.SetRow("tb_speedpasg")["Passage"].ToString();
             rtb_Passage.Text = passage;
             rtb_Typed_TextChanged(sender, e);
         }
