@@ -35,13 +35,12 @@ namespace CalsaLia
         Word.Application TempwordApp1 = new Word.Application();
 
         /// <summary>
-        /// Word instance for the decrypted model letter. The Load handler replaces it with a new
-        /// one before opening that letter.
+        /// Word instance for the decrypted model letter. The Load handler opens that letter in it.
         /// </summary>
         Word.Application TempwordApp = new Word.Application();
 
         Word.Document Tempdocument1 = null;
-        Word.Document Tempdocument = new Word.Document();
+        Word.Document Tempdocument = null;
         
         /// <summary>
         /// Both cursors are fields, so they carry over from one line to the next and each search
@@ -322,9 +321,9 @@ namespace CalsaLia
                 frmletterPractice.addresstabindent = "Incorrect";
             }
             frmResult.addtabindent = frmletterPractice.addresstabindent;
-            if (frmletterPractice.CheckEnclosure == "")
+            if (frmletterPractice.underlinehead == "")
             {
-                frmletterPractice.CheckEnclosure = "Incorrect";
+                frmletterPractice.underlinehead = "Incorrect";
             }
             frmResult.underlinetbhead = frmletterPractice.underlinehead;
             if (frmletterPractice.line3align == "")
@@ -411,9 +410,8 @@ namespace CalsaLia
                     // When several files match, the last one listed wins.
                     foreach (string s in file2)
                     {
-                        // These are the last 15 characters of the full path. "VALTETRALetter1.docx" is
-                        // exactly 15 long, so for that name the whole file name is compared.
-                        string l = s.Substring(s.Length - 15, 15);
+                        // The file name alone, compared whole with the names to skip below.
+                        string l = Path.GetFileName(s);
                         // Contains matches anywhere in the full path, directory part included, and
                         // an empty filename matches every file.
                         if (s.Contains(letter))
@@ -483,23 +481,20 @@ namespace CalsaLia
             string EncryptionKey = "KEY_HERE";
             UnicodeEncoding UE = new UnicodeEncoding();
             byte[] key = UE.GetBytes(EncryptionKey);
-            FileStream fsCrypt = new FileStream(inputFile, FileMode.Open);
             RijndaelManaged RMCrypto = new RijndaelManaged();
             // Uses the RijndaelManaged defaults, CBC mode with PKCS7 padding. The input must have
-            // been encrypted with the same key, IV and settings.
-            CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read);
-            FileStream fsOut = new FileStream(outputFile, FileMode.Create);
-
-            int data;
-            // Copies one byte at a time until ReadByte returns -1 at the end of the decrypted
-            // data.
-            while ((data = cs.ReadByte()) != -1)
-                fsOut.WriteByte((byte)data);
-
-            // Closing the output stream first flushes the decrypted file to disk.
-            fsOut.Close();
-            cs.Close();
-            fsCrypt.Close();
+            // been encrypted with the same key, IV and settings. The streams are closed output
+            // first, which flushes the decrypted file to disk, also when decrypting fails.
+            using (FileStream fsCrypt = new FileStream(inputFile, FileMode.Open))
+            using (CryptoStream cs = new CryptoStream(fsCrypt, RMCrypto.CreateDecryptor(key, key), CryptoStreamMode.Read))
+            using (FileStream fsOut = new FileStream(outputFile, FileMode.Create))
+            {
+                int data;
+                // Copies one byte at a time until ReadByte returns -1 at the end of the decrypted
+                // data.
+                while ((data = cs.ReadByte()) != -1)
+                    fsOut.WriteByte((byte)data);
+            }
         }
 
 
@@ -516,6 +511,7 @@ namespace CalsaLia
             frmwait f = new frmwait();
             f.Show();
             f.TopMost = true;
+            check = 0;
 
             string filepath = "";
             object isReadOnly = false;
@@ -562,8 +558,8 @@ namespace CalsaLia
                                 this.btn_Exit.Location = new System.Drawing.Point(640, 600);
                             }
 
-                            // check is static and not reset here, so after one successful load it
-                            // stays 1 for later instances in the same run.
+                            // check is static; each load starts it at 0 and sets it once the
+                            // candidate's file is found.
                             check = 1;
                             string path = Path.Combine(Program.FilesFolder, "Data", frmletterPractice.imagenames + ".docx");
                             filepath1 = path;
@@ -622,7 +618,6 @@ namespace CalsaLia
                             // decrypted model copy opened below.
                             getfile();
                             object Tempfilepath = Path.Combine(Program.FilesFolder, "pcid", tempFile);
-                            TempwordApp = new Word.Application();
                             TempwordApp.Visible = false;
                             object path2 = System.Reflection.Missing.Value;
 
@@ -637,11 +632,11 @@ namespace CalsaLia
                             Tempdocument.ActiveWindow.Selection.WholeStory();
                             Tempdocument.ActiveWindow.Selection.Copy();
                             rtb_que.Paste();
-                            // Copy and paste repeat until the box holds text; the loop has no
-                            // other exit.
+                            // Copy and paste are tried up to five times more while the box holds
+                            // no text.
                             if (rtb_que.Text == "")
                             {
-                                while (rtb_que.Text == "")
+                                for (int tries = 0; rtb_que.Text == "" && tries < 5; tries++)
                                 {
                                     Tempdocument.ActiveWindow.Selection.WholeStory();
                                     Tempdocument.ActiveWindow.Selection.Copy();
@@ -653,7 +648,7 @@ namespace CalsaLia
                             rtb_ans.Paste();
                             if (rtb_ans.Text == "")
                             {
-                                while (rtb_ans.Text == "")
+                                for (int tries = 0; rtb_ans.Text == "" && tries < 5; tries++)
                                 {
                                     Tempdocument1.ActiveWindow.Selection.WholeStory();
                                     Tempdocument1.ActiveWindow.Selection.Copy();
@@ -680,26 +675,6 @@ namespace CalsaLia
                             // leaves no letter text there afterwards.
                             System.Windows.Forms.Clipboard.Clear();
 
-                            try
-                            {
-                                // Deletes the pcid file named after imagenames if present;
-                                // failures are ignored.
-                                string[] file2 = System.IO.Directory.GetFiles(Path.Combine(Program.FilesFolder, "pcid"));
-                                string letter = Path.Combine(Program.FilesFolder, "pcid", frmletterPractice.imagenames + ".docx");
-                                foreach (string s1 in file2)
-                                {
-
-                                    if (s1 == letter)
-                                    {
-                                        System.IO.File.Delete(s1);
-                                        break;
-                                    }
-                                }
-                            }
-                            catch (Exception ex)
-                            {
-                            }
-
                             // Each document is closed without saving, its COM reference released
                             // and its Word instance quit, so this form leaves no Word process
                             // running. Later use of these fields meets null rather than a released
@@ -722,6 +697,25 @@ namespace CalsaLia
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(TempwordApp1);
                                 TempwordApp1 = null;
 
+                            }
+                            catch (Exception ex)
+                            {
+                            }
+                            try
+                            {
+                                // Deletes the decrypted model letter, now that Word has closed
+                                // it; failures are ignored.
+                                string[] file2 = System.IO.Directory.GetFiles(Path.Combine(Program.FilesFolder, "pcid"));
+                                string letter = Path.Combine(Program.FilesFolder, "pcid", tempFile);
+                                foreach (string s1 in file2)
+                                {
+
+                                    if (s1 == letter)
+                                    {
+                                        System.IO.File.Delete(s1);
+                                        break;
+                                    }
+                                }
                             }
                             catch (Exception ex)
                             {
@@ -879,7 +873,7 @@ namespace CalsaLia
                                                     int pos_length = 0;   /// check the length of position
                                                     int pos_length1 = 0; /// check position for both textboxes
 
-                                                    if (ans_word[j] == que_word[answord]) /// check the both ans and que in same position
+                                                    if (answord < que_word.Length && ans_word[j] == que_word[answord]) /// check the both ans and que in same position
                                                     {
                                                         // Find is a substring search and, with
                                                         // RichTextBoxFinds.None, ignores case, while the ==
@@ -901,13 +895,12 @@ namespace CalsaLia
                                                     }
                                                     else
                                                     {
-                                                        // The search starts at model index j, the typed
-                                                        // word's own position, not at answord. On a hit,
-                                                        // every model word from qword up to the hit gets a
-                                                        // "* " marker. The hit is coloured green but also
-                                                        // counted in incorrect, and both indexes move past
-                                                        // it.
-                                                        for (m = j; m < que_word.Length; m++)
+                                                        // The search starts at answord, the next model word
+                                                        // expected. On a hit, every model word from qword up
+                                                        // to the hit gets a "* " marker. The hit is coloured
+                                                        // green but also counted in incorrect, and both
+                                                        // indexes move past it.
+                                                        for (m = answord; m < que_word.Length; m++)
                                                         {
                                                             if (ans_word[j] == que_word[m])
                                                             {
@@ -946,11 +939,11 @@ namespace CalsaLia
                                                         // m equals the model length only when the search ran
                                                         // out without a break. The typed word turns red,
                                                         // qword moves on by one and answord stays where it
-                                                        // was.
+                                                        // was; once every model word is used, it is extra.
                                                         if (m == que_word.Length)
                                                         {
                                                             pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                            pos_length = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                            if (answord < que_word.Length) pos_length = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
                                                             rtb_ans.SelectionStart = pos_length1;
                                                             rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                             rtb_ans.SelectionColor = Color.Red;
@@ -1053,9 +1046,9 @@ namespace CalsaLia
                                                     else
                                                     {
                                                         // Reached once q equals the model length. Typed
-                                                        // words from index q onward are marked red as extra,
+                                                        // words from index l onward are marked red as extra,
                                                         // and the break below ends the outer loop.
-                                                        for (int extra = q; extra < ans_word.Length; extra++)
+                                                        for (int extra = l; extra < ans_word.Length; extra++)
                                                         {
                                                             pos_length1 = rtb_ans.Find(ans_word[extra].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
                                                             rtb_ans.SelectionStart = pos_length1;
@@ -1068,11 +1061,12 @@ namespace CalsaLia
                                                     }
                                                 }
                                                 // Model words from q on that no typed word reached
-                                                // each get a "* " marker and count as incorrect.
+                                                // each get a "* " marker after the last typed word,
+                                                // as above, and count as incorrect.
                                                 for (int p = q; p < que_word.Length; p++)
                                                 {
                                                     int pos_length = rtb_que.Find(que_word[p].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                    rtb_ans.SelectionStart = temp;
+                                                    rtb_ans.SelectionStart = temp1 - 1;
                                                     rtb_ans.SelectionLength = que_word[p].Length + 1 - (que_word[p].Length + 1);
                                                     rtb_ans.SelectionColor = Color.Red;
                                                     rtb_ans.SelectedText = "* ";
@@ -1168,31 +1162,31 @@ namespace CalsaLia
                                                             // missing "big" plus an extra word.
                                                             if (j != ans_word.Length - 1)
                                                             {
-                                                                if (ans_word[j + 1] == que_word[qword + 1])
+                                                                if (qword + 1 < que_word.Length && ans_word[j + 1] == que_word[qword + 1])
                                                                 {
                                                                     answord++;
                                                                 }
                                                                 if (j + 2 <= ans_word.Length - 1)
                                                                 {
-                                                                    if (ans_word[j + 2] == que_word[qword + 2])
+                                                                    if (qword + 2 < que_word.Length && ans_word[j + 2] == que_word[qword + 2])
                                                                     {
                                                                         answord++;
                                                                     }
                                                                     if (j + 3 <= ans_word.Length - 1)
                                                                     {
-                                                                        if (ans_word[j + 3] == que_word[qword + 3])
+                                                                        if (qword + 3 < que_word.Length && ans_word[j + 3] == que_word[qword + 3])
                                                                         {
                                                                             answord++;
                                                                         }
                                                                         if (j + 4 <= ans_word.Length - 1)
                                                                         {
-                                                                            if (ans_word[j + 4] == que_word[qword + 4])
+                                                                            if (qword + 4 < que_word.Length && ans_word[j + 4] == que_word[qword + 4])
                                                                             {
                                                                                 answord++;
                                                                             }
                                                                             if (j + 5 <= ans_word.Length - 1)
                                                                             {
-                                                                                if (ans_word[j + 5] == que_word[qword + 5])
+                                                                                if (qword + 5 < que_word.Length && ans_word[j + 5] == que_word[qword + 5])
                                                                                 {
                                                                                     answord++;
                                                                                 }
@@ -1212,11 +1206,11 @@ namespace CalsaLia
                                                 }
                                                 else
                                                 {
-                                                    pos_ques = rtb_que.Find(que_word[qword].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                    // Every model word is used, so the typed word is
+                                                    // extra and turns red.
                                                     rtb_ans.SelectionStart = temp1;
                                                     rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                     rtb_ans.SelectionColor = Color.Red;
-                                                    temp = pos_ques + ((que_word[qword].Length) + 1);
                                                     temp1 = temp1 + (ans_word[j].Length + 1);
                                                     incorrect = incorrect + 1;
 
@@ -1261,9 +1255,8 @@ namespace CalsaLia
                     }
                 }
 
-                // check is still 0 only when no file matched and no earlier instance set it. The
-                // wait windows are closed and the candidate is told the letter section was not
-                // attempted.
+                // check is still 0 only when no file matched. The wait windows are closed and the
+                // candidate is told the letter section was not attempted.
                 if (check == 0)
                 {
                     f.Close();
@@ -1271,7 +1264,8 @@ namespace CalsaLia
                     if (fm1 != null) { fm1.Close(); }
                     // The message is owned by a new TopMost form so it is not hidden behind other
                     // topmost windows.
-                    MessageBox.Show(new Form { TopMost = true }, "You are Not Attempted Letter Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    using (Form owner = new Form { TopMost = true })
+                        MessageBox.Show(owner, "You are Not Attempted Letter Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     Form fm = Application.OpenForms["ResultDetails"];
                     if (fm != null)
                     {
@@ -1283,6 +1277,14 @@ namespace CalsaLia
             }
             catch (Exception ex)
             {
+            }
+            finally
+            {
+                // The Word instances not quit above, when no answer file was found or a step
+                // failed, are quit here, so none is left running.
+                object saveChanges = Word.WdSaveOptions.wdDoNotSaveChanges;
+                if (TempwordApp != null) ((Word._Application)TempwordApp).Quit(ref saveChanges, ref oMissing, ref oMissing);
+                if (TempwordApp1 != null) ((Word._Application)TempwordApp1).Quit(ref saveChanges, ref oMissing, ref oMissing);
             }
         }
     }

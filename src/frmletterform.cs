@@ -932,7 +932,7 @@ namespace CalsaLia
                 }
                 if (imagen == "40MLetter4")
                 {
-                    pictureBox1.Image = Resources._40MLetter1;
+                    pictureBox1.Image = Resources._40MLetter4;
                 }
                 if (imagen == "40MLetter5")
                 {
@@ -1296,7 +1296,10 @@ namespace CalsaLia
             if (openForm != null)
             {
                 openForm.TopMost = true;
-                f1.TopMost = true;
+                if (f1 != null)
+                {
+                    f1.TopMost = true;
+                }
             }
 
         }
@@ -1317,7 +1320,10 @@ namespace CalsaLia
             if (openForm != null)
             {
                 openForm.TopMost = true;
-                f1.TopMost = true;
+                if (f1 != null)
+                {
+                    f1.TopMost = true;
+                }
             }
 
         }

@@ -87,11 +87,74 @@ namespace CalsaLia.Tests
         }
 
         [Fact]
+        public void TypedLinesOutOfStepWithTheModelAreMarkedToTheirEnd()
+        {
+            StartLetter("30", "English", body =>
+            {
+                Replace(body, "City Bank, Pune", "Pune City");
+                Replace(body, "Opening of a current account", "of a current deposit scheme");
+                Replace(body, "We shall be glad to hear from you soon.", "We really shall be glad to hear from you soon. Bye");
+                Replace(body, "Yours faithfully,", "faithfully, Yours");
+                Line(body, "Manager").Descendants<W.Text>().Single().Text = "Sales Head Office";
+            });
+            var detail = new frmLetterDetailResult();
+            detail.Show();
+            foreach (string word in new[] { "City", "scheme", "Bye", "Yours" })
+            {
+                detail.rtb_ans.Select(detail.rtb_ans.Text.IndexOf(word), word.Length);
+                Assert.Equal(Color.Red, detail.rtb_ans.SelectionColor);
+            }
+            Assert.Contains("\nSales Head Office* \n", detail.rtb_ans.Text);
+        }
+
+        [Fact]
+        public void TheModelLetterIsDecryptedForTheDetailResultOnlyAndNeverFromAFileToSkip()
+        {
+            StartLetter("30", "English", body => { });
+            frmletterPractice.filename = "TRALetter1.docx";
+            string model = Path.Combine(Exam.Files, "TRALetter1.docx"), skipped = Path.Combine(Exam.Files, "VALTETRALetter1.docx");
+            try
+            {
+                File.Copy(Path.Combine(Exam.Files, "ELetter1.docx"), model);
+                var detail = new frmLetterDetailResult();
+                detail.Show();
+                Assert.Contains("We wish to open a current account", detail.rtb_que.Text);
+                Assert.False(File.Exists(Path.Combine(Exam.Files, "pcid", "TRALetter1.docx")));
+
+                File.Move(model, skipped);
+                detail = new frmLetterDetailResult();
+                detail.Show();
+                Assert.Equal("", detail.rtb_que.Text);
+            }
+            finally
+            {
+                File.Delete(model);
+                File.Delete(skipped);
+            }
+        }
+
+        [Fact]
+        public void ClickingTheLetterPictureBringsTheSubmissionDialogToTheFront()
+        {
+            StartLetter("30", "English", body => { });
+            new frmWaitProgress().Show();
+            var submission = new frmSubmission();
+            submission.Show();
+            Exam.Open("frmWaitProgress").Close();
+            Form picture = Exam.Open("frmletterform");
+            foreach (string handler in new[] { "pictureBox1_Click", "frmletterform_Click" })
+            {
+                submission.TopMost = false;
+                Exam.Raise(picture, handler);
+                Assert.True(submission.TopMost);
+            }
+        }
+
+        [Fact]
         public void WithoutACandidateDocumentTheLetterIsNotAttempted()
         {
             StartLetter("30", "English", body => { });
             File.Delete(Candidate);
-            frmLetterDetailResult.check = 0;
             Exam.AnswerMessageBoxes();
             var detail = new frmLetterDetailResult();
             detail.Show();
