@@ -73,7 +73,8 @@ namespace CalsaLia
                     checkflag = 1;
                     // Passing a TopMost owner keeps the message box in front of other open
                     // windows.
-                    MessageBox.Show(new Form { TopMost = true }, "You are Not Attempted Email Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    using (Form owner = new Form { TopMost = true })
+                        MessageBox.Show(owner, "You are Not Attempted Email Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     // The results window is found by its form name; if it is not open, nothing
                     // more happens.
                     Form f = Application.OpenForms["ResultDetails"];
@@ -121,7 +122,7 @@ namespace CalsaLia
                             for (int i = 0; i < actual_Text.Length; i++)
                             {
                                 int index = 0, index_1 = 0;
-                                if (actual_Text[i] == entered_Text[j])
+                                if (j < entered_Text.Length && actual_Text[i] == entered_Text[j])
                                 {
                                     // Find with RichTextBoxFinds.None ignores case and matches
                                     // inside longer words. That is why the search starts at the
@@ -150,9 +151,9 @@ namespace CalsaLia
                                     // report" and candidate "please the report" give "please * the
                                     // * report".
                                     int k;
-                                    // In this branch the look-ahead starts at the candidate's own
-                                    // position i, not at j.
-                                    for (k = i; k < entered_Text.Length; k++)
+                                    // In this branch the look-ahead starts at j, the model word
+                                    // expected next.
+                                    for (k = j; k < entered_Text.Length; k++)
                                     {
                                         if (actual_Text[i] == entered_Text[k])
                                         {
@@ -197,7 +198,7 @@ namespace CalsaLia
                                     if (k == entered_Text.Length)
                                     {
                                         index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                        if (j < entered_Text.Length) index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                         txt_Subject.SelectionStart = index;
                                         txt_Subject.SelectionLength = actual_Text[i].Length + 1;
@@ -308,9 +309,9 @@ namespace CalsaLia
                                 }
                                 else
                                 {
-                                    // Marks red from index j onward; j equals the model word count
+                                    // Marks red from index i onward; j equals the model word count
                                     // at this point.
-                                    for (int z = j; z < actual_Text.Length; z++)
+                                    for (int z = i; z < actual_Text.Length; z++)
                                     {
                                         index = txt_Subject.Find(actual_Text[z].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
@@ -324,11 +325,11 @@ namespace CalsaLia
                                 }
                             }
                             // Model words left over after the candidate loop each get an asterisk,
-                            // placed at the model cursor temp.
+                            // placed after the last candidate word, at temp1 - 1.
                             for (int k = j; k < entered_Text.Length; k++)
                             {
                                 index_1 = txt_ActualSubject.Find(entered_Text[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
-                                txt_Subject.SelectionStart = temp;
+                                txt_Subject.SelectionStart = temp1 - 1;
                                 txt_Subject.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
                                 txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                 txt_Subject.SelectedText = "* ";
@@ -423,31 +424,31 @@ namespace CalsaLia
                                             // and the asterisk loop from 3 to 2 adds nothing.
                                             if (i != actual_Text.Length - 1)
                                             {
-                                                if (actual_Text[i + 1] == entered_Text[j+1])
+                                                if (j + 1 < entered_Text.Length && actual_Text[i + 1] == entered_Text[j+1])
                                                 {
                                                     check = check + 1;
                                                 }
                                                 if (i + 2 <= actual_Text.Length - 1)
                                                 {
-                                                    if (actual_Text[i + 2] == entered_Text[j+2])
+                                                    if (j + 2 < entered_Text.Length && actual_Text[i + 2] == entered_Text[j+2])
                                                     {
                                                         check = check + 1;
                                                     }
                                                     if (i + 3 <= actual_Text.Length - 1)
                                                     {
-                                                        if (actual_Text[i + 3] == entered_Text[j+3])
+                                                        if (j + 3 < entered_Text.Length && actual_Text[i + 3] == entered_Text[j+3])
                                                         {
                                                             check = check + 1;
                                                         }
                                                         if (i + 4 <= actual_Text.Length - 1)
                                                         {
-                                                            if (actual_Text[i + 4] == entered_Text[j+4])
+                                                            if (j + 4 < entered_Text.Length && actual_Text[i + 4] == entered_Text[j+4])
                                                             {
                                                                 check = check + 1;
                                                             }
                                                             if (i + 5 <= actual_Text.Length - 1)
                                                             {
-                                                                if (actual_Text[i + 5] == entered_Text[j+5])
+                                                                if (j + 5 < entered_Text.Length && actual_Text[i + 5] == entered_Text[j+5])
                                                                 {
                                                                     check = check + 1;
                                                                 }
@@ -465,12 +466,9 @@ namespace CalsaLia
                                 {
                                     // The model words are used up, so each remaining candidate
                                     // word is red and located by the cursor alone, not by Find.
-                                    index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
-
                                     txt_Subject.SelectionStart = temp1;
                                     txt_Subject.SelectionLength = actual_Text[i].Length + 1;
                                     txt_Subject.SelectionColor = System.Drawing.Color.Red;
-                                    temp = index_1 + entered_Text[j].Length + 1;
                                     temp1 = temp1 + actual_Text[i].Length + 1;
                                     incorrect = incorrect + 1;
                                 }
@@ -528,7 +526,7 @@ namespace CalsaLia
                             for (int i = 0; i < actual_Text.Length; i++)
                             {
                                 int index = 0, index_1 = 0;
-                                if (actual_Text[i] == entered_Text[j])
+                                if (j < entered_Text.Length && actual_Text[i] == entered_Text[j])
                                 {
                                     index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
                                     index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
@@ -545,7 +543,7 @@ namespace CalsaLia
                                 else
                                 {
                                     int k;
-                                    for (k = i; k < entered_Text.Length; k++)
+                                    for (k = j; k < entered_Text.Length; k++)
                                     {
                                         if (actual_Text[i] == entered_Text[k])
                                         {
@@ -579,7 +577,7 @@ namespace CalsaLia
                                     if (k == entered_Text.Length)
                                     {
                                         index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                        if (j < entered_Text.Length) index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                         richTextBox2.SelectionStart = index;
                                         richTextBox2.SelectionLength = actual_Text[i].Length + 1;
@@ -679,7 +677,7 @@ namespace CalsaLia
                                 }
                                 else
                                 {
-                                    for (int z = j; z < actual_Text.Length; z++)
+                                    for (int z = i; z < actual_Text.Length; z++)
                                     {
                                         index = richTextBox2.Find(actual_Text[z].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
@@ -695,7 +693,7 @@ namespace CalsaLia
                             for (int k = j; k < entered_Text.Length; k++)
                             {
                                 index_1 = rchTxt__Actualdata.Find(entered_Text[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
-                                richTextBox2.SelectionStart = temp;
+                                richTextBox2.SelectionStart = temp1 - 1;
                                 richTextBox2.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
                                 richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                 richTextBox2.SelectedText = "* ";
@@ -779,32 +777,32 @@ namespace CalsaLia
                                             temp1 = index + actual_Text[i].Length + 1;
                                             if (i != actual_Text.Length - 1)
                                             {
-                                                if (actual_Text[i + 1] == entered_Text[j + 1])
+                                                if (j + 1 < entered_Text.Length && actual_Text[i + 1] == entered_Text[j + 1])
                                                 {
                                                     
                                                     check = check + 1;
                                                 }
                                                 if (i + 2 <= actual_Text.Length - 1)
                                                 {
-                                                    if (actual_Text[i + 2] == entered_Text[j + 2])
+                                                    if (j + 2 < entered_Text.Length && actual_Text[i + 2] == entered_Text[j + 2])
                                                     {
                                                         check = check + 1;
                                                     }
                                                     if (i + 3 <= actual_Text.Length - 1)
                                                     {
-                                                        if (actual_Text[i + 3] == entered_Text[j + 3])
+                                                        if (j + 3 < entered_Text.Length && actual_Text[i + 3] == entered_Text[j + 3])
                                                         {
                                                             check = check + 1;
                                                         }
                                                         if (i + 4 <= actual_Text.Length - 1)
                                                         {
-                                                            if (actual_Text[i + 4] == entered_Text[j + 4])
+                                                            if (j + 4 < entered_Text.Length && actual_Text[i + 4] == entered_Text[j + 4])
                                                             {
                                                                 check = check + 1;
                                                             }
                                                             if (i + 5 <= actual_Text.Length - 1)
                                                             {
-                                                                if (actual_Text[i + 5] == entered_Text[j + 5])
+                                                                if (j + 5 < entered_Text.Length && actual_Text[i + 5] == entered_Text[j + 5])
                                                                 {
                                                                     check = check + 1;
                                                                 }
@@ -819,12 +817,11 @@ namespace CalsaLia
                                 }
                                 else
                                 {
-                                    index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
-
+                                    // The model words are used up, so each remaining candidate
+                                    // word is red and located by the cursor alone, not by Find.
                                     richTextBox2.SelectionStart = temp1;
                                     richTextBox2.SelectionLength = actual_Text[i].Length + 1;
                                     richTextBox2.SelectionColor = System.Drawing.Color.Red;
-                                    temp = index_1 + entered_Text[j].Length + 1;
                                     temp1 = temp1 + actual_Text[i].Length + 1;
                                     incorrect = incorrect + 1;
                                 }

@@ -56,9 +56,8 @@ namespace CalsaLia
 
                     checkflag = 1;
                     // A TopMost owner is passed so the notice is not hidden behind other windows.
-                    Form form = new Form() { TopMost = true };
-
-                    MessageBox.Show(form, "You are Not Attempted Email Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    using (Form form = new Form() { TopMost = true })
+                        MessageBox.Show(form, "You are Not Attempted Email Section..", "Note", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     // The lookup is by form Name and gives null when no form of that name is open.
                     // This form still finishes loading; only the colouring is skipped.
                     Form f = Application.OpenForms["ResultDetails"];
@@ -105,7 +104,7 @@ namespace CalsaLia
                             int startpos = 0, position = 0;
 
 
-                            if (attempt[i] == actual[j])
+                            if (j < actual.Length && attempt[i] == actual[j])
                             {
                                 // Find matches substrings and, without MatchCase, ignores case.
                                 // Only the starting offset temp1 keeps each search past the words
@@ -139,7 +138,7 @@ namespace CalsaLia
                                 // green. Expected "Team meeting at noon" against attempt "Team at
                                 // noon" gives "Team * at noon".
                                 int k1;
-                                for (k1 = i; k1 < actual.Length; k1++)
+                                for (k1 = j; k1 < actual.Length; k1++)
                                 {
                                     if (attempt[i] == actual[k1])
                                     {
@@ -191,7 +190,7 @@ namespace CalsaLia
                                 if (k1 == actual.Length)
                                 {
                                     startpos = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                    position = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                    if (j < actual.Length) position = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
 
                                     txt_Subject.SelectionStart = startpos;
@@ -318,9 +317,9 @@ namespace CalsaLia
                             }
                             else
                             {
-                                // Attempt words from index j onward are coloured red as extras,
+                                // Attempt words from index i onward are coloured red as extras,
                                 // and the outer loop is then left.
-                                for (int z = j; z < attempt.Length; z++)
+                                for (int z = i; z < attempt.Length; z++)
                                 {
                                     startpos = txt_Subject.Find(attempt[z].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
@@ -342,7 +341,7 @@ namespace CalsaLia
                             int position = txt_ActualSubject.Find(actual[i].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
 
-                            txt_Subject.SelectionStart = temp;
+                            txt_Subject.SelectionStart = temp1 - 1;
                             txt_Subject.SelectionLength = actual[i].Length + 1 - (actual[i].Length + 1);
                             txt_Subject.SelectionColor = Color.Red;
                             txt_Subject.SelectedText = "* ";
@@ -445,32 +444,32 @@ namespace CalsaLia
                                         if (i != attempt.Length - 1)
                                         {
 
-                                            if (attempt[i + 1] == actual[j + 1])
+                                            if (j + 1 < actual.Length && attempt[i + 1] == actual[j + 1])
                                             {
                                                 f1++;
                                             }
 
                                             if (i + 2 <= attempt.Length - 1)
                                             {
-                                                if (attempt[i + 2] == actual[j + 2])
+                                                if (j + 2 < actual.Length && attempt[i + 2] == actual[j + 2])
                                                 {
                                                     f1++;
                                                 }
                                                 if (i + 3 <= attempt.Length - 1)
                                                 {
-                                                    if (attempt[i + 3] == actual[j + 3])
+                                                    if (j + 3 < actual.Length && attempt[i + 3] == actual[j + 3])
                                                     {
                                                         f1++;
                                                     }
                                                     if (i + 4 <= attempt.Length - 1)
                                                     {
-                                                        if (attempt[i + 4] == actual[j + 4])
+                                                        if (j + 4 < actual.Length && attempt[i + 4] == actual[j + 4])
                                                         {
                                                             f1++;
                                                         }
                                                         if (i + 5 <= attempt.Length - 1)
                                                         {
-                                                            if (attempt[i + 5] == actual[j + 5])
+                                                            if (j + 5 < actual.Length && attempt[i + 5] == actual[j + 5])
                                                             {
                                                                 f1++;
                                                             }
@@ -485,15 +484,12 @@ namespace CalsaLia
                             }
                             else
                             {
-
-                                position = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
-
-
+                                // Every expected word is used, so the attempt word is extra and
+                                // turns red.
                                 txt_Subject.SelectionStart = temp1;
                                 txt_Subject.SelectionLength = attempt[i].Length + 1;
                                 txt_Subject.SelectionColor = Color.Red;
 
-                                temp = position + actual[j].Length + 1;
                                 temp1 = temp1 + attempt[i].Length + 1;
                                 incorrect++;
 
@@ -532,7 +528,7 @@ namespace CalsaLia
                             int startpos = 0, position = 0;
 
 
-                            if (attempt[i] == actual[j])
+                            if (j < actual.Length && attempt[i] == actual[j])
                             {
                                 startpos = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
                                 position = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
@@ -550,7 +546,7 @@ namespace CalsaLia
                             else
                             {
                                 int k1;
-                                for (k1 = i; k1 < actual.Length; k1++)
+                                for (k1 = j; k1 < actual.Length; k1++)
                                 {
                                     if (attempt[i] == actual[k1])
                                     {
@@ -591,7 +587,7 @@ namespace CalsaLia
                                 if (k1 == actual.Length)
                                 {
                                     startpos = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                    position = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                    if (j < actual.Length) position = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
 
                                     richTextBox2.SelectionStart = startpos;
@@ -709,7 +705,7 @@ namespace CalsaLia
                             }
                             else
                             {
-                                for (int z = j; z < attempt.Length; z++)
+                                for (int z = i; z < attempt.Length; z++)
                                 {
                                     startpos = richTextBox2.Find(attempt[z].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
@@ -731,7 +727,7 @@ namespace CalsaLia
                             int position = rchTxt__Actualdata.Find(actual[i].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
 
-                            richTextBox2.SelectionStart = temp;
+                            richTextBox2.SelectionStart = temp1 - 1;
                             richTextBox2.SelectionLength = actual[i].Length + 1 - (actual[i].Length + 1);
                             richTextBox2.SelectionColor = Color.Red;
                             richTextBox2.SelectedText = "* ";
@@ -824,32 +820,32 @@ namespace CalsaLia
                                         if (i != attempt.Length - 1)
                                         {
 
-                                            if (attempt[i + 1] == actual[j + 1])
+                                            if (j + 1 < actual.Length && attempt[i + 1] == actual[j + 1])
                                             {
                                                 f1++;
                                             }
 
                                             if (i + 2 <= attempt.Length - 1)
                                             {
-                                                if (attempt[i + 2] == actual[j + 2])
+                                                if (j + 2 < actual.Length && attempt[i + 2] == actual[j + 2])
                                                 {
                                                     f1++;
                                                 }
                                                 if (i + 3 <= attempt.Length - 1)
                                                 {
-                                                    if (attempt[i + 3] == actual[j + 3])
+                                                    if (j + 3 < actual.Length && attempt[i + 3] == actual[j + 3])
                                                     {
                                                         f1++;
                                                     }
                                                     if (i + 4 <= attempt.Length - 1)
                                                     {
-                                                        if (attempt[i + 4] == actual[j + 4])
+                                                        if (j + 4 < actual.Length && attempt[i + 4] == actual[j + 4])
                                                         {
                                                             f1++;
                                                         }
                                                         if (i + 5 <= attempt.Length - 1)
                                                         {
-                                                            if (attempt[i + 5] == actual[j + 5])
+                                                            if (j + 5 < actual.Length && attempt[i + 5] == actual[j + 5])
                                                             {
                                                                 f1++;
                                                             }
@@ -864,15 +860,12 @@ namespace CalsaLia
                             }
                             else
                             {
-
-                                position = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
-
-
+                                // Every expected word is used, so the attempt word is extra and
+                                // turns red.
                                 richTextBox2.SelectionStart = temp1;
                                 richTextBox2.SelectionLength = attempt[i].Length + 1;
                                 richTextBox2.SelectionColor = Color.Red;
 
-                                temp = position + actual[j].Length + 1;
                                 temp1 = temp1 + attempt[i].Length + 1;
                                 incorrect++;
 

@@ -80,6 +80,34 @@ namespace CalsaLia.Tests
             Assert.Equal(Color.Green, ColourOf(body, "chairs"));
         }
 
+        /// <summary>Subject and body at both speeds, where the typed words fall out of step with the model.</summary>
+        [Theory]
+        [InlineData("days Leave", "* * * * days Leave", "Leave")]
+        [InlineData("Leave for two extra words", "Leave * for two extra words", "words")]
+        [InlineData("days one two three four", "* * * * days one two three four", "four")]
+        [InlineData("Leave urgent application for two days please", "Leave urgent application for two days please", "please")]
+        [InlineData("Leave application for a week or so", "Leave application for a week or so* * ", "so")]
+        public void DetailScreensMarkEveryWordOutOfStepWithTheModel(string typed, string shown, string red)
+        {
+            frmemail.mailtotext = frmemail.attachmenttext = "";
+            frmemail.actualSubject = frmemail.actualText = "Leave application for two days";
+            frmemail.subjecttext = frmemail.maintext = typed;
+            frm40email.mailtotext = frm40email.cctext = frm40email.bcctext = frm40email.attachtext1 = frm40email.attachtext2 = "";
+            frm40email.actualSubject = frm40email.actualText = "Leave application for two days";
+            frm40email.subjecttext = frm40email.maintext = typed;
+            foreach (Form detail in new Form[] { new frmEmailDetailResult(), new frmEmail40DetailResult() })
+            {
+                detail.Show();
+                foreach (string box in new[] { "txt_Subject", "richTextBox2" })
+                {
+                    var text = Exam.Get<RichTextBox>(detail, box);
+                    Assert.Equal(shown, text.Text);
+                    Assert.Equal(Color.Red, ColourOf(text, red));
+                }
+                detail.Close();
+            }
+        }
+
         [Fact]
         public void AnEmptyMailScoresNothingAndIsNotedAsNotAttempted()
         {
