@@ -143,8 +143,8 @@ namespace CalsaLia
                     ans = dt.Rows[i]["EnglishAns"].ToString();
 
                     // English uses 11 pt; Marathi and Hindi use 13 pt.
-                    txt_Question.Font = new System.Drawing.Font("Timew New Roman", 11.0F, FontStyle.Bold );
-                    label1.Font = new System.Drawing.Font("Timew New Roman", 11.0F, FontStyle.Bold );
+                    txt_Question.Font = new System.Drawing.Font("Times New Roman", 11.0F, FontStyle.Bold );
+                    label1.Font = new System.Drawing.Font("Times New Roman", 11.0F, FontStyle.Bold );
                 }
 
                 else if (frmlogin.lang == "Marathi")
@@ -156,8 +156,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["MarathiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["MarathiD"].ToString();
                     ans = dt.Rows[i]["MarathiAns"].ToString();
-                    txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold );
-                    label1.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
+                    txt_Question.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold );
+                    label1.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
                 }
 
                 else if (frmlogin.lang == "Hindi")
@@ -169,8 +169,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["HindiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["HindiD"].ToString();
                     ans = dt.Rows[i]["HindiAns"].ToString();
-                    txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
-                    label1.Font = new System.Drawing.Font("Timew New Roman", 13.0F , FontStyle.Bold);
+                    txt_Question.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
+                    label1.Font = new System.Drawing.Font("Times New Roman", 13.0F , FontStyle.Bold);
                 }
 
                 // An option that is empty in the data comes out as the bare six-space prefix. Its
@@ -261,8 +261,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["EnglishC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["EnglishD"].ToString();
                 ans = dt.Rows[i]["EnglishAns"].ToString();
-                label1.Font = new System.Drawing.Font("Timew New Roman", 11.0F, FontStyle.Bold);
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 11.0F, FontStyle.Bold);
+                label1.Font = new System.Drawing.Font("Times New Roman", 11.0F, FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 11.0F, FontStyle.Bold);
 
             }
             else if (cmb_Language.SelectedIndex == 1)
@@ -273,8 +273,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["MarathiC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["MarathiD"].ToString();
                 ans = dt.Rows[i]["MarathiAns"].ToString();
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
-                label1.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
+                label1.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
             }
             else if (cmb_Language.SelectedIndex == 2)
             {
@@ -284,8 +284,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["HindiC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["HindiD"].ToString();
                 ans = dt.Rows[i]["HindiAns"].ToString();
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
-                label1.Font = new System.Drawing.Font("Timew New Roman", 13.0F, FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
+                label1.Font = new System.Drawing.Font("Times New Roman", 13.0F, FontStyle.Bold);
 
             }
 

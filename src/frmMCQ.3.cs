@@ -280,8 +280,8 @@ namespace CalsaLia
                     ans = dt.Rows[i]["EnglishAns"].ToString();
                     // English uses 11 point. Marathi and Hindi use 13 point for both the question
                     // and the number label.
-                    label1.Font = new Font("Timew New Roman", 11, FontStyle.Bold);
-                    txt_Question.Font = new Font("Timew New Roman", 11, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 11, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 11, FontStyle.Bold);
                 }
                 else if (cmb_Language.SelectedIndex == 1)
                 {
@@ -291,8 +291,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["MarathiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["MarathiD"].ToString();
                     ans = dt.Rows[i]["MarathiAns"].ToString();
-                    txt_Question.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
-                    label1.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 13, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 13, FontStyle.Bold);
                 }
                 else if (cmb_Language.SelectedIndex == 2)
                 {
@@ -302,8 +302,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["HindiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["HindiD"].ToString();
                     ans = dt.Rows[i]["HindiAns"].ToString();
-                    txt_Question.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
-                    label1.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 13, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 13, FontStyle.Bold);
                 }
 
 
@@ -388,8 +388,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["EnglishC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["EnglishD"].ToString();
                     ans = dt.Rows[i]["EnglishAns"].ToString();
-                    label1.Font = new Font("Timew New Roman", 11, FontStyle.Bold);
-                    txt_Question.Font = new Font("Timew New Roman", 11, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 11, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 11, FontStyle.Bold);
                 }
                 else if (cmb_Language.SelectedIndex == 1)
                 {
@@ -399,8 +399,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["MarathiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["MarathiD"].ToString();
                     ans = dt.Rows[i]["MarathiAns"].ToString();
-                    txt_Question.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
-                    label1.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 13, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 13, FontStyle.Bold);
                 }
                 else if (cmb_Language.SelectedIndex == 2)
                 {
@@ -410,8 +410,8 @@ namespace CalsaLia
                     radioButton3.Text = "      " + dt.Rows[i]["HindiC"].ToString();
                     radioButton4.Text = "      " + dt.Rows[i]["HindiD"].ToString();
                     ans = dt.Rows[i]["HindiAns"].ToString();
-                    txt_Question.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
-                    label1.Font = new Font("Timew New Roman", 13, FontStyle.Bold);
+                    txt_Question.Font = new Font("Times New Roman", 13, FontStyle.Bold);
+                    label1.Font = new Font("Times New Roman", 13, FontStyle.Bold);
                 }
                   
                     

@@ -195,8 +195,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["EnglishC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["EnglishD"].ToString();
                 ans = dt.Rows[i]["EnglishAns"].ToString();
-                label1.Font = new System.Drawing.Font("Timew New Roman", 11F, System.Drawing.FontStyle.Bold);
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 11F, System.Drawing.FontStyle.Bold);
+                label1.Font = new System.Drawing.Font("Times New Roman", 11F, System.Drawing.FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 11F, System.Drawing.FontStyle.Bold);
             }
             else if (cmb_Language.SelectedIndex == 1)
             {
@@ -206,8 +206,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["MarathiC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["MarathiD"].ToString();
                 ans = dt.Rows[i]["MarathiAns"].ToString();
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13F, System.Drawing.FontStyle.Bold);
-                label1.Font= new System.Drawing.Font("Timew New Roman", 13F, System.Drawing.FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold);
+                label1.Font= new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold);
             }
             else if (cmb_Language.SelectedIndex == 2)
             {
@@ -217,8 +217,8 @@ namespace CalsaLia
                 radioButton3.Text = "      " + dt.Rows[i]["HindiC"].ToString();
                 radioButton4.Text = "      " + dt.Rows[i]["HindiD"].ToString();
                 ans = dt.Rows[i]["HindiAns"].ToString();
-                txt_Question.Font = new System.Drawing.Font("Timew New Roman", 13F, System.Drawing.FontStyle.Bold);
-                label1.Font = new System.Drawing.Font("Timew New Roman", 13F, System.Drawing.FontStyle.Bold);
+                txt_Question.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold);
+                label1.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold);
             }
             if (idqu == 1)
             {

@@ -22,7 +22,10 @@ namespace CalsaLia
             // The rounded outline is built once from the size at construction, with 50 x 50 pixel
             // corner ellipses. For a 600 x 400 form, the region spans (0,0)-(600,400) with
             // 25-pixel corner radii. A later change to Width or Height keeps this old outline.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 50, 50));
+            IntPtr region = CreateRoundRectRgn(0, 0, this.Width, this.Height, 50, 50);
+            this.Region = Region.FromHrgn(region);
+            // Region keeps its own copy, so the native region is deleted here.
+            DeleteObject(region);
         }
 
         /// <summary>
@@ -38,6 +41,9 @@ namespace CalsaLia
             int nWidthEllipse, // width of ellipse
             int nHeightEllipse // height of ellipse
         );
+
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
 
         /// <summary>
         /// Field initializers run before the constructor body, so Program.con() is called whenever

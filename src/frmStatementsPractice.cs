@@ -110,7 +110,9 @@ namespace CalsaLia
 
             // Owning the dialog with a new TopMost form keeps the confirmation in front of any
             // open spreadsheet window.
-            DialogResult result = MessageBox.Show(new Form { TopMost = true }, "Are You Sure, You Want To End The Exam? ", "Confirmation Message!", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult result;
+            using (Form owner = new Form { TopMost = true })
+                result = MessageBox.Show(owner, "Are You Sure, You Want To End The Exam? ", "Confirmation Message!", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             if (result == DialogResult.Yes)
             {

@@ -65,13 +65,18 @@ namespace CalsaLia
                 int nWidthEllipse, // width of ellipse
                 int nHeightEllipse // height of ellipse
            );
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
         public frmSubmission()
         {
             InitializeComponent();
             // The form has no border, so the window is clipped to a rounded rectangle instead.
             // Width and Height are read after InitializeComponent, so the region matches the
             // designer size. A later resize does not update it.
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 66, 63));
+            IntPtr region = CreateRoundRectRgn(0, 0, Width, Height, 66, 63);
+            Region = Region.FromHrgn(region);
+            // Region keeps its own copy, so the native region is deleted here.
+            DeleteObject(region);
         }
         /// <summary>
         /// Before the dialog shows, the open section forms drop TopMost so this dialog can stay
@@ -759,9 +764,8 @@ namespace CalsaLia
         }
 
         /// <summary>
-        /// The close cross behaves like No, with two differences: it closes the wait form before
-        /// this dialog, and it leaves frmMobileComputing with TopMost false. Exceptions are ignored
-        /// here too.
+        /// The close cross behaves like No, except that it closes the wait form before this
+        /// dialog. Exceptions are ignored here too.
         /// </summary>
         private void panel2_Click(object sender, EventArgs e)
         {
@@ -789,7 +793,7 @@ namespace CalsaLia
                 }
                 if (mb != null)
                 {
-                    mb.TopMost = false;
+                    mb.TopMost = true;
                 }
                 if (l != null)
                 {

@@ -1,6 +1,6 @@
-/* Stand-in for Windows' Gdi32.dll under Mono: the one call the program makes, CreateRoundRectRgn.
-   It builds the rounded rectangle as a libgdiplus path and returns it as a region, which Mono's
-   Region.FromHrgn takes as it is. */
+/* Stand-in for Windows' Gdi32.dll under Mono: the calls the program makes, CreateRoundRectRgn and
+   DeleteObject. It builds the rounded rectangle as a libgdiplus path and returns it as a region,
+   which Mono's Region.FromHrgn copies; DeleteObject frees that region. */
 typedef void GpPath;
 typedef void GpRegion;
 
@@ -9,6 +9,7 @@ extern int GdipAddPathArcI(GpPath *path, int x, int y, int width, int height, fl
 extern int GdipClosePathFigure(GpPath *path);
 extern int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 extern int GdipDeletePath(GpPath *path);
+extern int GdipDeleteRegion(GpRegion *region);
 
 void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthEllipse, int heightEllipse)
 {
@@ -25,4 +26,9 @@ void *CreateRoundRectRgn(int left, int top, int right, int bottom, int widthElli
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(void *region)
+{
+    return GdipDeleteRegion(region) == 0;
 }
