@@ -23,12 +23,12 @@ namespace CalsaLia
         /// attempt box. Both are character offsets and both are zero on a new instance. incorrect
         /// is raised once per red word or inserted star.
         /// </summary>
-        int temp = new int(), temp1 = new int(), incorrect = new int();
+        int temp = 0, temp1 = 0, incorrect = 0;
         /// <summary>
         /// Static, so it is shared by every instance. This form only sets it, to 1, when nothing at
         /// all was attempted, and never clears it.
         /// </summary>
-        public static int checkflag = new int();
+        public static int checkflag = 0;
         private void frmEmailDetailResult_Load(object sender, EventArgs e)
         {
            
