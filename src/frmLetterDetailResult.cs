@@ -444,15 +444,13 @@ namespace CalsaLia
                     {
                         di.Create();
                         string path = Path.Combine(Program.FilesFolder, "pcid");
-                        string path1 = @latest;
-                        DecryptFile(path1, Path.Combine(path, tempFile));
+                        DecryptFile(latest, Path.Combine(path, tempFile));
 
                     }
                     else
                     {
                         string path = Path.Combine(Program.FilesFolder, "pcid");
-                        string path1 = @latest;
-                        DecryptFile(path1, Path.Combine(path, tempFile));
+                        DecryptFile(latest, Path.Combine(path, tempFile));
                     }
                 }
                 catch (Exception ex)
@@ -513,7 +511,6 @@ namespace CalsaLia
             f.TopMost = true;
             check = 0;
 
-            string filepath = "";
             object isReadOnly = false;
             object readOnly = false;
             oMissing = System.Reflection.Missing.Value;
@@ -599,11 +596,9 @@ namespace CalsaLia
                                     // a prompt.
                                     TempwordApp1.DisplayAlerts = Word.WdAlertLevel.wdAlertsNone;
 
-                                    object path1 = System.Reflection.Missing.Value;
-
                                     Tempdocument1 = TempwordApp1.Documents.Open(ref filepath1, ref oMissing, ref isReadOnly,
                                          ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref readOnly,
-                                          ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref path1);
+                                          ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
 
                                 }
                                 catch (Exception e1)
@@ -619,11 +614,10 @@ namespace CalsaLia
                             getfile();
                             object Tempfilepath = Path.Combine(Program.FilesFolder, "pcid", tempFile);
                             TempwordApp.Visible = false;
-                            object path2 = System.Reflection.Missing.Value;
 
                             Tempdocument = TempwordApp.Documents.Open(ref Tempfilepath, ref oMissing, ref isReadOnly,
                                ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing,
-                                ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref path2);
+                                ref oMissing, ref oMissing, ref oMissing, ref oMissing, ref oMissing);
 
                             Tempdocument.Activate();
                             TempwordApp.Visible = false;

@@ -26,7 +26,6 @@ namespace CalsaLia
 		{
             this.InitializeComponent();
             Rectangle res = Screen.PrimaryScreen.Bounds;
-            int width = res.Width;
             // The height comes from the primary screen's full bounds, taskbar included, and Load
             // uses it to size the form.
             this.height1 = res.Height;

@@ -1266,9 +1266,6 @@ namespace CalsaLia
         public frmletterform()
         {
             this.InitializeComponent();
-            // Only read here, not stored. The width actually used comes from the working area in
-            // Load.
-            int width = Screen.PrimaryScreen.Bounds.Width;
             this.height1 = Screen.PrimaryScreen.Bounds.Height;
             // Load replaces this with StretchImage before the form is first shown.
             this.pictureBox1.SizeMode = PictureBoxSizeMode.CenterImage;
