@@ -104,12 +104,12 @@ namespace CalsaLia
                     // The subject is compared word by word rather than as one string.
                     if (txt_Subject.Text != "")
                     {
-                        // entered_Text holds the model answer's words and actual_Text the
+                        // actual holds the model answer's words and attempt the
                         // candidate's. Only spaces and tabs split words. Runs of separators leave
                         // empty tokens, which are dropped, but a line break does not split, so two
                         // words joined by one compare as a single word.
-                        string[] entered_Text = txt_ActualSubject.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
-                        string[] actual_Text = txt_Subject.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
+                        string[] actual = txt_ActualSubject.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
+                        string[] attempt = txt_Subject.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
                         // j indexes the next model word expected. check counts model words already
                         // accounted for: matched, skipped with an asterisk, or passed by a red
                         // word.
@@ -117,28 +117,28 @@ namespace CalsaLia
                         // Three strategies follow, chosen by word count: the candidate has fewer
                         // words than the model, more, or the same number. Each walks the candidate
                         // words in order and aligns them to the model words.
-                        if (actual_Text.Length < entered_Text.Length)
+                        if (attempt.Length < actual.Length)
                         {
-                            for (int i = 0; i < actual_Text.Length; i++)
+                            for (int i = 0; i < attempt.Length; i++)
                             {
                                 int index = 0, index_1 = 0;
-                                if (j < entered_Text.Length && actual_Text[i] == entered_Text[j])
+                                if (j < actual.Length && attempt[i] == actual[j])
                                 {
                                     // Find with RichTextBoxFinds.None ignores case and matches
                                     // inside longer words. That is why the search starts at the
                                     // cursor instead of at zero: starting earlier could land on an
                                     // earlier word containing the same letters.
-                                    index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                    index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                    index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                    index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                     txt_Subject.SelectionStart = index;
                                     // The extra character takes in the separator after the word.
                                     // The cursors advance by the same word length plus one.
-                                    txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                    txt_Subject.SelectionLength = attempt[i].Length + 1;
                                     txt_Subject.SelectionColor = System.Drawing.Color.Green;
 
-                                    temp = index_1 + entered_Text[j].Length + 1;
-                                    temp1 = index + actual_Text[i].Length + 1;
+                                    temp = index_1 + actual[j].Length + 1;
+                                    temp1 = index + attempt[i].Length + 1;
                                     j++;
                                     check++;
                                 }
@@ -153,19 +153,19 @@ namespace CalsaLia
                                     int k;
                                     // In this branch the look-ahead starts at j, the model word
                                     // expected next.
-                                    for (k = j; k < entered_Text.Length; k++)
+                                    for (k = j; k < actual.Length; k++)
                                     {
-                                        if (actual_Text[i] == entered_Text[k])
+                                        if (attempt[i] == actual[k])
                                         {
                                             for (int z = check; z < k; z++)
                                             {
-                                                index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                                index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
                                                 txt_Subject.SelectionStart = index;
                                                 // The length works out to zero, so assigning
                                                 // SelectedText inserts "* " at the cursor without
                                                 // replacing any of the candidate's text.
-                                                txt_Subject.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                txt_Subject.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                 txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                                 txt_Subject.SelectedText = "* ";
                                                 // Step past the two inserted characters so the next
@@ -173,15 +173,15 @@ namespace CalsaLia
                                                 temp1 = index + 2 ;
                                                 incorrect = incorrect + 1;
                                             }
-                                            index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = txt_ActualSubject.Find(entered_Text[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                            index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = txt_ActualSubject.Find(actual[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                             txt_Subject.SelectionStart = index;
-                                            txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                            txt_Subject.SelectionLength = attempt[i].Length + 1;
                                             txt_Subject.SelectionColor = System.Drawing.Color.Green;
 
-                                            temp = index_1 + entered_Text[k].Length + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
+                                            temp = index_1 + actual[k].Length + 1;
+                                            temp1 = index + attempt[i].Length + 1;
                                             // Resume after the model word just found. check jumps
                                             // with it, so the asterisks already inserted are not
                                             // added again.
@@ -195,16 +195,16 @@ namespace CalsaLia
                                     // The word appears nowhere ahead in the model, so it is marked
                                     // red. j stays put, so the same model word is expected next,
                                     // while check still advances by one.
-                                    if (k == entered_Text.Length)
+                                    if (k == actual.Length)
                                     {
-                                        index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                        if (j < entered_Text.Length) index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                        index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                        if (j < actual.Length) index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                         txt_Subject.SelectionStart = index;
-                                        txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                        txt_Subject.SelectionLength = attempt[i].Length + 1;
                                         txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                         
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         check = check + 1;
                                         incorrect = incorrect + 1;
                                     }
@@ -215,10 +215,10 @@ namespace CalsaLia
                             // Model words the candidate never reached are added as asterisks, one
                             // per word. They go at temp1 - 1, the end of the last processed word
                             // and before its trailing separator.
-                            for (int l = check; l < entered_Text.Length; l++)
+                            for (int l = check; l < actual.Length; l++)
                             {
                                 txt_Subject.SelectionStart = temp1-1;
-                                txt_Subject.SelectionLength = entered_Text[j].Length - entered_Text[j].Length;
+                                txt_Subject.SelectionLength = actual[j].Length - actual[j].Length;
                                 txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                 txt_Subject.SelectedText = "* ";
                                 temp1 = temp1 + 2;
@@ -226,35 +226,35 @@ namespace CalsaLia
                             }
                             
                         }
-                        else if (actual_Text.Length > entered_Text.Length)
+                        else if (attempt.Length > actual.Length)
                         {
                             int i = 0;
                             j = 0;
                             check = 0;
                             int matched = 0;
                             int index = 0, index_1 = 0;
-                            for (i = 0; i < actual_Text.Length; i++)
+                            for (i = 0; i < attempt.Length; i++)
                             {
                                 index_1 = 0;
                                 index = 0;
                                 // While model words remain, alignment proceeds as above. Once all
                                 // are consumed, the else branch marks the rest red and leaves the
                                 // loop.
-                                if (j != entered_Text.Length)
+                                if (j != actual.Length)
                                 {
-                                    if (actual_Text[i] == entered_Text[j])
+                                    if (attempt[i] == actual[j])
                                     {
-                                        index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                        index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                        index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
                                         txt_ActualSubject.SelectionStart = index_1;
-                                        txt_ActualSubject.SelectionLength = entered_Text[j].Length + 1;
+                                        txt_ActualSubject.SelectionLength = actual[j].Length + 1;
 
                                         txt_Subject.SelectionStart = index;
-                                        txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                        txt_Subject.SelectionLength = attempt[i].Length + 1;
                                         txt_Subject.SelectionColor = System.Drawing.Color.Green;
 
-                                        temp = index_1 + entered_Text[j].Length + 1;
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp = index_1 + actual[j].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         matched++;
                                         j++;
                                         check++;
@@ -262,48 +262,48 @@ namespace CalsaLia
                                     else
                                     {
                                         int k;
-                                        for (k = matched; k < entered_Text.Length; k++)
+                                        for (k = matched; k < actual.Length; k++)
                                         {
-                                            if (actual_Text[i] == entered_Text[k])
+                                            if (attempt[i] == actual[k])
                                             {
                                                 for (int z = check; z < k; z++)
                                                 {
-                                                    index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                                    index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
                                                     txt_Subject.SelectionStart = index;
-                                                    txt_Subject.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                    txt_Subject.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                     txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                                     txt_Subject.SelectedText = "* ";
                                                     temp1 = index + 2;
                                                     incorrect = incorrect + 1;
                                                 }
-                                                index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                                index_1 = txt_ActualSubject.Find(entered_Text[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                                index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                                index_1 = txt_ActualSubject.Find(actual[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                                 txt_Subject.SelectionStart = index;
-                                                txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                                txt_Subject.SelectionLength = attempt[i].Length + 1;
                                                
                                                 txt_Subject.SelectionColor = System.Drawing.Color.Green;
                                                 j = k + 1;
                                                 check = j;
-                                                temp = index_1 + entered_Text[k].Length + 1;
-                                                temp1 = index + actual_Text[i].Length + 1;
+                                                temp = index_1 + actual[k].Length + 1;
+                                                temp1 = index + attempt[i].Length + 1;
                                                 break;
 
                                             }
                                         }
-                                        if (k == entered_Text.Length)
+                                        if (k == actual.Length)
                                         {
-                                            index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                            index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                             txt_Subject.SelectionStart = index;
-                                            txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                            txt_Subject.SelectionLength = attempt[i].Length + 1;
                                           
                                             txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                             incorrect = incorrect + 1;
                                             check = check + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
+                                            temp1 = index + attempt[i].Length + 1;
                                         }
                                     }
                                 }
@@ -311,29 +311,29 @@ namespace CalsaLia
                                 {
                                     // Marks red from index i onward; j equals the model word count
                                     // at this point.
-                                    for (int z = i; z < actual_Text.Length; z++)
+                                    for (int z = i; z < attempt.Length; z++)
                                     {
-                                        index = txt_Subject.Find(actual_Text[z].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                        index = txt_Subject.Find(attempt[z].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
                                         txt_Subject.SelectionStart = index;
-                                        txt_Subject.SelectionLength = actual_Text[z].Length + 1;
+                                        txt_Subject.SelectionLength = attempt[z].Length + 1;
                                         txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                         incorrect = incorrect + 1;
-                                        temp1 = index + actual_Text[z].Length + 1;
+                                        temp1 = index + attempt[z].Length + 1;
                                     }
                                     break;
                                 }
                             }
                             // Model words left over after the candidate loop each get an asterisk,
                             // placed after the last candidate word, at temp1 - 1.
-                            for (int k = j; k < entered_Text.Length; k++)
+                            for (int k = j; k < actual.Length; k++)
                             {
-                                index_1 = txt_ActualSubject.Find(entered_Text[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                index_1 = txt_ActualSubject.Find(actual[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
                                 txt_Subject.SelectionStart = temp1 - 1;
-                                txt_Subject.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
+                                txt_Subject.SelectionLength = actual[k].Length + 1 - (actual[k].Length + 1);
                                 txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                 txt_Subject.SelectedText = "* ";
-                                temp = index_1 + entered_Text[k].Length + 1;
+                                temp = index_1 + actual[k].Length + 1;
                                 temp1 = temp1 + 2;
                                 incorrect = incorrect + 1;
                             }
@@ -347,23 +347,23 @@ namespace CalsaLia
                             check = 0;
                             int matched = 0;
                             int index = 0, index_1 = 0;
-                            for (i = 0; i < actual_Text.Length; i++)
+                            for (i = 0; i < attempt.Length; i++)
                             {
                                 index_1 = 0;
                                 index = 0;
-                                if (j != entered_Text.Length)
+                                if (j != actual.Length)
                                 {
-                                    if (actual_Text[i] == entered_Text[j])
+                                    if (attempt[i] == actual[j])
                                     {
-                                        index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                        index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                        index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                         txt_Subject.SelectionStart = index;
-                                        txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                        txt_Subject.SelectionLength = attempt[i].Length + 1;
                                         txt_Subject.SelectionColor = System.Drawing.Color.Green;
 
-                                        temp = index_1 + entered_Text[j].Length + 1;
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp = index_1 + actual[j].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         matched++;
                                         j++;
                                         check++;
@@ -371,48 +371,48 @@ namespace CalsaLia
                                     else
                                     {
                                         int k;
-                                        for (k = (matched + 1); k < entered_Text.Length; k++)
+                                        for (k = (matched + 1); k < actual.Length; k++)
                                         {
-                                            if (actual_Text[i] == entered_Text[k])
+                                            if (attempt[i] == actual[k])
                                             {
                                                 for (int z = check; z < k; z++)
                                                 {
-                                                    index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                                    index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
 
                                                     txt_Subject.SelectionStart = index;
-                                                    txt_Subject.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                    txt_Subject.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                     txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                                     txt_Subject.SelectedText = "* ";
                                                     temp1 = index + 2;
                                                     incorrect = incorrect + 1;
                                                 }
-                                                index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                                index_1 = txt_ActualSubject.Find(entered_Text[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                                index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                                index_1 = txt_ActualSubject.Find(actual[k].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
 
                                                 txt_Subject.SelectionStart = index;
-                                                txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                                txt_Subject.SelectionLength = attempt[i].Length + 1;
                                                 txt_Subject.SelectionColor = System.Drawing.Color.Green;
                                                 j = k + 1;
                                                 matched++;
                                                 check = j;
-                                                temp = index_1 + entered_Text[k].Length + 1;
-                                                temp1 = index + actual_Text[i].Length + 1;
+                                                temp = index_1 + actual[k].Length + 1;
+                                                temp1 = index + attempt[i].Length + 1;
                                                 break;
 
                                             }
                                         }
-                                        if (k == entered_Text.Length)
+                                        if (k == actual.Length)
                                         {
-                                            index = txt_Subject.Find(actual_Text[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = txt_ActualSubject.Find(entered_Text[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
+                                            index = txt_Subject.Find(attempt[i].ToString(), temp1, txt_Subject.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = txt_ActualSubject.Find(actual[j].ToString(), temp, txt_ActualSubject.Text.Length, RichTextBoxFinds.None);
                                             txt_ActualSubject.SelectionStart = index_1;
-                                            txt_ActualSubject.SelectionLength = entered_Text[j].Length + 1;
+                                            txt_ActualSubject.SelectionLength = actual[j].Length + 1;
 
                                             txt_Subject.SelectionStart = index;
-                                            txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                            txt_Subject.SelectionLength = attempt[i].Length + 1;
                                             txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                             incorrect = incorrect + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
+                                            temp1 = index + attempt[i].Length + 1;
                                             // After a red word, look at up to five following pairs
                                             // (candidate i+1 with model j+1, and so on) and raise
                                             // check once for each equal pair. A raised check stops
@@ -422,33 +422,33 @@ namespace CalsaLia
                                             // Here x is red, and c and d line up, so check goes
                                             // from 1 to 3. At "c" the look-ahead finds it at k=2,
                                             // and the asterisk loop from 3 to 2 adds nothing.
-                                            if (i != actual_Text.Length - 1)
+                                            if (i != attempt.Length - 1)
                                             {
-                                                if (j + 1 < entered_Text.Length && actual_Text[i + 1] == entered_Text[j+1])
+                                                if (j + 1 < actual.Length && attempt[i + 1] == actual[j+1])
                                                 {
                                                     check = check + 1;
                                                 }
-                                                if (i + 2 <= actual_Text.Length - 1)
+                                                if (i + 2 <= attempt.Length - 1)
                                                 {
-                                                    if (j + 2 < entered_Text.Length && actual_Text[i + 2] == entered_Text[j+2])
+                                                    if (j + 2 < actual.Length && attempt[i + 2] == actual[j+2])
                                                     {
                                                         check = check + 1;
                                                     }
-                                                    if (i + 3 <= actual_Text.Length - 1)
+                                                    if (i + 3 <= attempt.Length - 1)
                                                     {
-                                                        if (j + 3 < entered_Text.Length && actual_Text[i + 3] == entered_Text[j+3])
+                                                        if (j + 3 < actual.Length && attempt[i + 3] == actual[j+3])
                                                         {
                                                             check = check + 1;
                                                         }
-                                                        if (i + 4 <= actual_Text.Length - 1)
+                                                        if (i + 4 <= attempt.Length - 1)
                                                         {
-                                                            if (j + 4 < entered_Text.Length && actual_Text[i + 4] == entered_Text[j+4])
+                                                            if (j + 4 < actual.Length && attempt[i + 4] == actual[j+4])
                                                             {
                                                                 check = check + 1;
                                                             }
-                                                            if (i + 5 <= actual_Text.Length - 1)
+                                                            if (i + 5 <= attempt.Length - 1)
                                                             {
-                                                                if (j + 5 < entered_Text.Length && actual_Text[i + 5] == entered_Text[j+5])
+                                                                if (j + 5 < actual.Length && attempt[i + 5] == actual[j+5])
                                                                 {
                                                                     check = check + 1;
                                                                 }
@@ -467,18 +467,18 @@ namespace CalsaLia
                                     // The model words are used up, so each remaining candidate
                                     // word is red and located by the cursor alone, not by Find.
                                     txt_Subject.SelectionStart = temp1;
-                                    txt_Subject.SelectionLength = actual_Text[i].Length + 1;
+                                    txt_Subject.SelectionLength = attempt[i].Length + 1;
                                     txt_Subject.SelectionColor = System.Drawing.Color.Red;
-                                    temp1 = temp1 + actual_Text[i].Length + 1;
+                                    temp1 = temp1 + attempt[i].Length + 1;
                                     incorrect = incorrect + 1;
                                 }
                             }
                             // Stops one short of the model length, so the last model word never
                             // gets an asterisk from this loop.
-                            for (int k = j; k < entered_Text.Length-1; k++)
+                            for (int k = j; k < actual.Length-1; k++)
                             {
                                 txt_Subject.SelectionStart = temp1;
-                                txt_Subject.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
+                                txt_Subject.SelectionLength = actual[k].Length + 1 - (actual[k].Length + 1);
                                 txt_Subject.SelectionColor = System.Drawing.Color.Red;
                                 txt_Subject.SelectedText = "* ";
                                 temp1 = temp1 + 2;
@@ -515,58 +515,58 @@ namespace CalsaLia
                     // repeat the subject's rules line for line on the two body boxes.
                     if (richTextBox2.Text != "")
                     {
-                        string[] entered_Text = rchTxt__Actualdata.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
-                        string[] actual_Text = richTextBox2.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
+                        string[] actual = rchTxt__Actualdata.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
+                        string[] attempt = richTextBox2.Text.Split(new[] { ' ', '\t' }).Where(i => i != "").ToArray();
                         int j = 0, check = 0;
                         // Reset so the body search starts at the top of both boxes instead of at
                         // the subject's end positions.
                         temp = 0; temp1 = 0;
-                        if (actual_Text.Length < entered_Text.Length)
+                        if (attempt.Length < actual.Length)
                         {
-                            for (int i = 0; i < actual_Text.Length; i++)
+                            for (int i = 0; i < attempt.Length; i++)
                             {
                                 int index = 0, index_1 = 0;
-                                if (j < entered_Text.Length && actual_Text[i] == entered_Text[j])
+                                if (j < actual.Length && attempt[i] == actual[j])
                                 {
-                                    index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                    index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                    index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                    index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                     richTextBox2.SelectionStart = index;
-                                    richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                    richTextBox2.SelectionLength = attempt[i].Length + 1;
                                     richTextBox2.SelectionColor = System.Drawing.Color.Green;
 
-                                    temp = index_1 + entered_Text[j].Length + 1;
-                                    temp1 = index + actual_Text[i].Length + 1;
+                                    temp = index_1 + actual[j].Length + 1;
+                                    temp1 = index + attempt[i].Length + 1;
                                     j++;
                                     check++;
                                 }
                                 else
                                 {
                                     int k;
-                                    for (k = j; k < entered_Text.Length; k++)
+                                    for (k = j; k < actual.Length; k++)
                                     {
-                                        if (actual_Text[i] == entered_Text[k])
+                                        if (attempt[i] == actual[k])
                                         {
                                             for (int z = check; z < k; z++)
                                             {
-                                                index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                                index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
                                                 richTextBox2.SelectionStart = index;
-                                                richTextBox2.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                richTextBox2.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                 richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                                 richTextBox2.SelectedText = "* ";
                                                 temp1 = index + 2;
                                                 incorrect = incorrect + 1;
                                             }
-                                            index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = rchTxt__Actualdata.Find(entered_Text[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                            index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = rchTxt__Actualdata.Find(actual[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                             richTextBox2.SelectionStart = index;
-                                            richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                            richTextBox2.SelectionLength = attempt[i].Length + 1;
                                             richTextBox2.SelectionColor = System.Drawing.Color.Green;
 
-                                            temp = index_1 + entered_Text[k].Length + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
+                                            temp = index_1 + actual[k].Length + 1;
+                                            temp1 = index + attempt[i].Length + 1;
                                             j = k + 1;
                                             check = j;
                                             incorrect = incorrect + 1;
@@ -574,57 +574,57 @@ namespace CalsaLia
 
                                         }
                                     }
-                                    if (k == entered_Text.Length)
+                                    if (k == actual.Length)
                                     {
-                                        index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                        if (j < entered_Text.Length) index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                        index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                        if (j < actual.Length) index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                         richTextBox2.SelectionStart = index;
-                                        richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                        richTextBox2.SelectionLength = attempt[i].Length + 1;
                                         richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                         
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         check = check + 1;
                                         incorrect = incorrect + 1;
                                     }
                                 }
                             }
-                            for (int l = check; l < entered_Text.Length; l++)
+                            for (int l = check; l < actual.Length; l++)
                             {
                                 richTextBox2.SelectionStart = temp1 - 1;
-                                richTextBox2.SelectionLength = entered_Text[j].Length - entered_Text[j].Length;
+                                richTextBox2.SelectionLength = actual[j].Length - actual[j].Length;
                                 richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                 richTextBox2.SelectedText = "* ";
                                 temp1 = temp1 + 2;
                                 incorrect = incorrect + 1;
                             }
                         }
-                        else if (actual_Text.Length > entered_Text.Length)
+                        else if (attempt.Length > actual.Length)
                         {
                             int i = 0;
                             j = 0;
                             check = 0;
                             int matched = 0;
                             int index = 0, index_1 = 0;
-                            for (i = 0; i < actual_Text.Length; i++)
+                            for (i = 0; i < attempt.Length; i++)
                             {
                                 index_1 = 0;
                                 index = 0;
-                                if (j != entered_Text.Length)
+                                if (j != actual.Length)
                                 {
-                                    if (actual_Text[i] == entered_Text[j])
+                                    if (attempt[i] == actual[j])
                                     {
-                                        index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                        index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                        index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
                                         rchTxt__Actualdata.SelectionStart = index_1;
-                                        rchTxt__Actualdata.SelectionLength = entered_Text[j].Length + 1;
+                                        rchTxt__Actualdata.SelectionLength = actual[j].Length + 1;
 
                                         richTextBox2.SelectionStart = index;
-                                        richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                        richTextBox2.SelectionLength = attempt[i].Length + 1;
                                         richTextBox2.SelectionColor = System.Drawing.Color.Green;
 
-                                        temp = index_1 + entered_Text[j].Length + 1;
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp = index_1 + actual[j].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         matched++;
                                         j++;
                                         check++;
@@ -632,72 +632,72 @@ namespace CalsaLia
                                     else
                                     {
                                         int k;
-                                        for (k = matched; k < entered_Text.Length; k++)
+                                        for (k = matched; k < actual.Length; k++)
                                         {
-                                            if (actual_Text[i] == entered_Text[k])
+                                            if (attempt[i] == actual[k])
                                             {
                                                 for (int z = check; z < k; z++)
                                                 {
-                                                    index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                                    index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
                                                     richTextBox2.SelectionStart = index;
-                                                    richTextBox2.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                    richTextBox2.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                     richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                                     richTextBox2.SelectedText = "* ";
                                                     temp1 = index + 2;
                                                     incorrect = incorrect + 1;
                                                 }
-                                                index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                                index_1 = rchTxt__Actualdata.Find(entered_Text[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                                index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                                index_1 = rchTxt__Actualdata.Find(actual[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                                 richTextBox2.SelectionStart = index;
-                                                richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                                richTextBox2.SelectionLength = attempt[i].Length + 1;
                                                 richTextBox2.SelectionColor = System.Drawing.Color.Green;
                                                 j = k + 1;
                                                 check = j;
-                                                temp = index_1 + entered_Text[k].Length + 1;
-                                                temp1 = index + actual_Text[i].Length + 1;
+                                                temp = index_1 + actual[k].Length + 1;
+                                                temp1 = index + attempt[i].Length + 1;
                                                 break;
 
                                             }
                                         }
-                                        if (k == entered_Text.Length)
+                                        if (k == actual.Length)
                                         {
-                                            index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                            index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                             richTextBox2.SelectionStart = index;
-                                            richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                            richTextBox2.SelectionLength = attempt[i].Length + 1;
                                             richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                             incorrect = incorrect + 1;
                                             check = check + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
+                                            temp1 = index + attempt[i].Length + 1;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    for (int z = i; z < actual_Text.Length; z++)
+                                    for (int z = i; z < attempt.Length; z++)
                                     {
-                                        index = richTextBox2.Find(actual_Text[z].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                        index = richTextBox2.Find(attempt[z].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
                                         richTextBox2.SelectionStart = index;
-                                        richTextBox2.SelectionLength = actual_Text[z].Length + 1;
+                                        richTextBox2.SelectionLength = attempt[z].Length + 1;
                                         richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                         incorrect = incorrect + 1;
-                                        temp1 = index + actual_Text[z].Length + 1;
+                                        temp1 = index + attempt[z].Length + 1;
                                     }
                                     break;
                                 }
                             }
-                            for (int k = j; k < entered_Text.Length; k++)
+                            for (int k = j; k < actual.Length; k++)
                             {
-                                index_1 = rchTxt__Actualdata.Find(entered_Text[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                index_1 = rchTxt__Actualdata.Find(actual[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
                                 richTextBox2.SelectionStart = temp1 - 1;
-                                richTextBox2.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
+                                richTextBox2.SelectionLength = actual[k].Length + 1 - (actual[k].Length + 1);
                                 richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                 richTextBox2.SelectedText = "* ";
-                                temp = index_1 + entered_Text[k].Length + 1;
+                                temp = index_1 + actual[k].Length + 1;
                                 temp1 = temp1 + 2;
                                 incorrect = incorrect + 1;
                             }
@@ -709,23 +709,23 @@ namespace CalsaLia
                             check = 0;
                             int matched = 0;
                             int index = 0, index_1 = 0;
-                            for (i = 0; i < actual_Text.Length; i++)
+                            for (i = 0; i < attempt.Length; i++)
                             {
                                 index_1 = 0;
                                 index = 0;
-                                if (j != entered_Text.Length)
+                                if (j != actual.Length)
                                 {
-                                    if (actual_Text[i] == entered_Text[j])
+                                    if (attempt[i] == actual[j])
                                     {
-                                        index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                        index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                        index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                        index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                         richTextBox2.SelectionStart = index;
-                                        richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                        richTextBox2.SelectionLength = attempt[i].Length + 1;
                                         richTextBox2.SelectionColor = System.Drawing.Color.Green;
 
-                                        temp = index_1 + entered_Text[j].Length + 1;
-                                        temp1 = index + actual_Text[i].Length + 1;
+                                        temp = index_1 + actual[j].Length + 1;
+                                        temp1 = index + attempt[i].Length + 1;
                                         matched++;
                                         j++;
                                         check++;
@@ -733,76 +733,76 @@ namespace CalsaLia
                                     else
                                     {
                                         int k;
-                                        for (k = (matched + 1); k < entered_Text.Length; k++)
+                                        for (k = (matched + 1); k < actual.Length; k++)
                                         {
-                                            if (actual_Text[i] == entered_Text[k])
+                                            if (attempt[i] == actual[k])
                                             {
                                                 for (int z = check; z < k; z++)
                                                 {
-                                                    index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                                    index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
 
                                                     richTextBox2.SelectionStart = index;
-                                                    richTextBox2.SelectionLength = actual_Text[i].Length + 1 - (actual_Text[i].Length + 1);
+                                                    richTextBox2.SelectionLength = attempt[i].Length + 1 - (attempt[i].Length + 1);
                                                     richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                                     richTextBox2.SelectedText = "* ";
                                                     temp1 = index + 2;
                                                     incorrect = incorrect + 1;
                                                 }
-                                                index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                                index_1 = rchTxt__Actualdata.Find(entered_Text[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                                index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                                index_1 = rchTxt__Actualdata.Find(actual[k].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
 
                                                 richTextBox2.SelectionStart = index;
-                                                richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                                richTextBox2.SelectionLength = attempt[i].Length + 1;
                                                 richTextBox2.SelectionColor = System.Drawing.Color.Green;
                                                 j = k + 1;
                                                 matched++;
                                                 check = j;
-                                                temp = index_1 + entered_Text[k].Length + 1;
-                                                temp1 = index + actual_Text[i].Length + 1;
+                                                temp = index_1 + actual[k].Length + 1;
+                                                temp1 = index + attempt[i].Length + 1;
                                                 break;
 
                                             }
                                         }
-                                        if (k == entered_Text.Length)
+                                        if (k == actual.Length)
                                         {
-                                            index = richTextBox2.Find(actual_Text[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
-                                            index_1 = rchTxt__Actualdata.Find(entered_Text[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
+                                            index = richTextBox2.Find(attempt[i].ToString(), temp1, richTextBox2.Text.Length, RichTextBoxFinds.None);
+                                            index_1 = rchTxt__Actualdata.Find(actual[j].ToString(), temp, rchTxt__Actualdata.Text.Length, RichTextBoxFinds.None);
                                             rchTxt__Actualdata.SelectionStart = index_1;
-                                            rchTxt__Actualdata.SelectionLength = entered_Text[j].Length + 1;
+                                            rchTxt__Actualdata.SelectionLength = actual[j].Length + 1;
 
                                             richTextBox2.SelectionStart = index;
-                                            richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                            richTextBox2.SelectionLength = attempt[i].Length + 1;
                                             richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                             incorrect = incorrect + 1;
-                                            temp1 = index + actual_Text[i].Length + 1;
-                                            if (i != actual_Text.Length - 1)
+                                            temp1 = index + attempt[i].Length + 1;
+                                            if (i != attempt.Length - 1)
                                             {
-                                                if (j + 1 < entered_Text.Length && actual_Text[i + 1] == entered_Text[j + 1])
+                                                if (j + 1 < actual.Length && attempt[i + 1] == actual[j + 1])
                                                 {
                                                     
                                                     check = check + 1;
                                                 }
-                                                if (i + 2 <= actual_Text.Length - 1)
+                                                if (i + 2 <= attempt.Length - 1)
                                                 {
-                                                    if (j + 2 < entered_Text.Length && actual_Text[i + 2] == entered_Text[j + 2])
+                                                    if (j + 2 < actual.Length && attempt[i + 2] == actual[j + 2])
                                                     {
                                                         check = check + 1;
                                                     }
-                                                    if (i + 3 <= actual_Text.Length - 1)
+                                                    if (i + 3 <= attempt.Length - 1)
                                                     {
-                                                        if (j + 3 < entered_Text.Length && actual_Text[i + 3] == entered_Text[j + 3])
+                                                        if (j + 3 < actual.Length && attempt[i + 3] == actual[j + 3])
                                                         {
                                                             check = check + 1;
                                                         }
-                                                        if (i + 4 <= actual_Text.Length - 1)
+                                                        if (i + 4 <= attempt.Length - 1)
                                                         {
-                                                            if (j + 4 < entered_Text.Length && actual_Text[i + 4] == entered_Text[j + 4])
+                                                            if (j + 4 < actual.Length && attempt[i + 4] == actual[j + 4])
                                                             {
                                                                 check = check + 1;
                                                             }
-                                                            if (i + 5 <= actual_Text.Length - 1)
+                                                            if (i + 5 <= attempt.Length - 1)
                                                             {
-                                                                if (j + 5 < entered_Text.Length && actual_Text[i + 5] == entered_Text[j + 5])
+                                                                if (j + 5 < actual.Length && attempt[i + 5] == actual[j + 5])
                                                                 {
                                                                     check = check + 1;
                                                                 }
@@ -820,16 +820,16 @@ namespace CalsaLia
                                     // The model words are used up, so each remaining candidate
                                     // word is red and located by the cursor alone, not by Find.
                                     richTextBox2.SelectionStart = temp1;
-                                    richTextBox2.SelectionLength = actual_Text[i].Length + 1;
+                                    richTextBox2.SelectionLength = attempt[i].Length + 1;
                                     richTextBox2.SelectionColor = System.Drawing.Color.Red;
-                                    temp1 = temp1 + actual_Text[i].Length + 1;
+                                    temp1 = temp1 + attempt[i].Length + 1;
                                     incorrect = incorrect + 1;
                                 }
                             }
-                            for (int k = j; k < entered_Text.Length - 1; k++)
+                            for (int k = j; k < actual.Length - 1; k++)
                             {
                                 richTextBox2.SelectionStart = temp1;
-                                richTextBox2.SelectionLength = entered_Text[k].Length + 1 - (entered_Text[k].Length + 1);
+                                richTextBox2.SelectionLength = actual[k].Length + 1 - (actual[k].Length + 1);
                                 richTextBox2.SelectionColor = System.Drawing.Color.Red;
                                 richTextBox2.SelectedText = "* ";
                                 temp1 = temp1 + 2;
