@@ -17,10 +17,10 @@ namespace CalsaLia
     public partial class frmLetterDetailResult : Form
     {
          String copydata1;
-         string[] data1;
+         string[] que_lines;
 
          String copydata2;
-         string[] str1;
+         string[] ans_lines;
 
         /// <summary>
         /// Set to Missing.Value in the Load handler and passed for every optional Word parameter
@@ -49,8 +49,8 @@ namespace CalsaLia
         int temp=0;//for Question richTextbox highlight purpose before highlight add +1
         int temp1 = 0;//for Answer richTextbox highlight purpose before highlight add +1
         int incorrect = 0;
-        string da = "";
-        string da1 = "";
+        string ans_line = "";
+        string que_line = "";
         string input1 = "";
         string output1 = "";
         string tempFile = "";
@@ -736,25 +736,23 @@ namespace CalsaLia
                                 copydata1 = Regex.Replace(input1, @"^\s+$[\r\n]*", "", RegexOptions.Multiline);
                                 // Split on '\n' and drop empty entries, so index i on each side is
                                 // the i-th non-blank line.
-                                data1 = copydata1.Split('\n').Where(s => s != "").ToArray();
+                                que_lines = copydata1.Split('\n').Where(s => s != "").ToArray();
 
                                 // Answer side, holding the candidate's document.
                                 output1 = rtb_ans.Text;
                                 copydata2 = Regex.Replace(output1, @"^\s+$[\r\n]*", "", RegexOptions.Multiline);
-                                str1 = copydata2.Split('\n').Where(s => s != "").ToArray();
+                                ans_lines = copydata2.Split('\n').Where(s => s != "").ToArray();
 
                                 try
                                 {
                                     // Lines are paired by index, typed line i against model line
-                                    // i. With more typed lines than model lines, data1[i] throws
+                                    // i. With more typed lines than model lines, que_lines[i] throws
                                     // and the outer catch ends the comparison for all remaining
                                     // lines. Model lines beyond the typed count are never visited.
-                                    for (int i = 0; i < str1.Length; i++)
+                                    for (int i = 0; i < ans_lines.Length; i++)
                                     {
-                                        da = " ";
-                                        da1 = " ";
-                                        da = str1[i].ToString();
-                                        da1 = data1[i].ToString();
+                                        ans_line = ans_lines[i];
+                                        que_line = que_lines[i];
 
                                         //try to check mail output for both recipient
                                         if (frmlogin.wpm == "40")
@@ -765,36 +763,36 @@ namespace CalsaLia
                                                 {
                                                     if (i == 5)
                                                     {
-                                                        da = frmletterPractice.name1;
-                                                        da1 = frmletterPractice.OneTitle;
+                                                        ans_line = frmletterPractice.name1;
+                                                        que_line = frmletterPractice.OneTitle;
                                                     }
                                                     if (i == 6)
                                                     {
-                                                        da = frmletterPractice.firstAdd1;
-                                                        da1 = frmletterPractice.OneFN;
+                                                        ans_line = frmletterPractice.firstAdd1;
+                                                        que_line = frmletterPractice.OneFN;
                                                     }
                                                     if (i == 7)
                                                     {
-                                                        da = frmletterPractice.firstAdd2;
-                                                        da1 = frmletterPractice.OneLN;
+                                                        ans_line = frmletterPractice.firstAdd2;
+                                                        que_line = frmletterPractice.OneLN;
                                                     }
                                                 }
                                                 if (frmletterPractice.checkmail == "Rec2")
                                                 {
                                                     if (i == 5)
                                                     {
-                                                        da = frmletterPractice.name2;
-                                                        da1 = frmletterPractice.TwoTitle;
+                                                        ans_line = frmletterPractice.name2;
+                                                        que_line = frmletterPractice.TwoTitle;
                                                     }
                                                     if (i == 6)
                                                     {
-                                                        da = frmletterPractice.secAdd1;
-                                                        da1 = frmletterPractice.TwoFN;
+                                                        ans_line = frmletterPractice.secAdd1;
+                                                        que_line = frmletterPractice.TwoFN;
                                                     }
                                                     if (i == 7)
                                                     {
-                                                        da = frmletterPractice.secAdd2;
-                                                        da1 = frmletterPractice.TwoLN;
+                                                        ans_line = frmletterPractice.secAdd2;
+                                                        que_line = frmletterPractice.TwoLN;
                                                     }
                                                 }
                                             }
@@ -804,36 +802,36 @@ namespace CalsaLia
                                                 {
                                                     if (i == 6)
                                                     {
-                                                        da = frmletterPractice.name1;
-                                                        da1 = frmletterPractice.OneTitle;
+                                                        ans_line = frmletterPractice.name1;
+                                                        que_line = frmletterPractice.OneTitle;
                                                     }
                                                     if (i == 7)
                                                     {
-                                                        da = frmletterPractice.firstAdd1;
-                                                        da1 = frmletterPractice.OneFN;
+                                                        ans_line = frmletterPractice.firstAdd1;
+                                                        que_line = frmletterPractice.OneFN;
                                                     }
                                                     if (i == 8)
                                                     {
-                                                        da = frmletterPractice.firstAdd2;
-                                                        da1 = frmletterPractice.OneLN;
+                                                        ans_line = frmletterPractice.firstAdd2;
+                                                        que_line = frmletterPractice.OneLN;
                                                     }
                                                 }
                                                 if (frmletterPractice.checkmail == "Rec2")
                                                 {
                                                     if (i == 6)
                                                     {
-                                                        da = frmletterPractice.name2;
-                                                        da1 = frmletterPractice.TwoTitle;
+                                                        ans_line = frmletterPractice.name2;
+                                                        que_line = frmletterPractice.TwoTitle;
                                                     }
                                                     if (i == 7)
                                                     {
-                                                        da = frmletterPractice.secAdd1;
-                                                        da1 = frmletterPractice.TwoFN;
+                                                        ans_line = frmletterPractice.secAdd1;
+                                                        que_line = frmletterPractice.TwoFN;
                                                     }
                                                     if (i == 8)
                                                     {
-                                                        da = frmletterPractice.secAdd2;
-                                                        da1 = frmletterPractice.TwoLN;
+                                                        ans_line = frmletterPractice.secAdd2;
+                                                        que_line = frmletterPractice.TwoLN;
                                                     }
                                                 }
                                             }
@@ -841,8 +839,8 @@ namespace CalsaLia
 
                                         // Words split on spaces and tabs only. Punctuation stays
                                         // attached, so "Sir," and "Sir" count as different words.
-                                        string[] que_word = da1.Split(' ', '\t').Where(s => s != "").ToArray();
-                                        string[] ans_word = da.Split(' ', '\t').Where(s => s != "").ToArray();
+                                        string[] que_word = que_line.Split(' ', '\t').Where(s => s != "").ToArray();
+                                        string[] ans_word = ans_line.Split(' ', '\t').Where(s => s != "").ToArray();
 
                                         int answord = 0;   // 0 means read full ans from starting
                                         int qword = 0;
@@ -864,8 +862,8 @@ namespace CalsaLia
                                             {
                                                 for (int j = 0; j < ans_word.Length; j++)
                                                 {
-                                                    int pos_length = 0;   /// check the length of position
-                                                    int pos_length1 = 0; /// check position for both textboxes
+                                                    int pos_ques = 0;   /// position of the model word
+                                                    int pos_ans = 0; /// position of the typed word
 
                                                     if (answord < que_word.Length && ans_word[j] == que_word[answord]) /// check the both ans and que in same position
                                                     {
@@ -874,16 +872,16 @@ namespace CalsaLia
                                                         // above is exact and case-sensitive. A short word
                                                         // can therefore be located inside a longer one that
                                                         // comes first after the cursor.
-                                                        pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                        pos_length = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                        rtb_ans.SelectionStart = pos_length1;
+                                                        pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                        pos_ques = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                        rtb_ans.SelectionStart = pos_ans;
                                                         // Length + 1 also colours the separator after the
                                                         // word. Example: "Dear" found at 0 colours 0 to 4
                                                         // and moves temp1 to 0 + 4 + 1 = 5.
                                                         rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                         rtb_ans.SelectionColor = Color.Green;
-                                                        temp = pos_length + ((que_word[answord].Length) + 1);
-                                                        temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                        temp = pos_ques + ((que_word[answord].Length) + 1);
+                                                        temp1 = pos_ans + (ans_word[j].Length + 1);
                                                         answord = answord + 1;
                                                         qword = qword + 1;
                                                     }
@@ -900,8 +898,8 @@ namespace CalsaLia
                                                             {
                                                                 for (int k = qword; k < m; k++)
                                                                 {
-                                                                    pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                    rtb_ans.SelectionStart = pos_length1;
+                                                                    pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                    rtb_ans.SelectionStart = pos_ans;
                                                                     // x + 1 - (x + 1) is always 0, so the selection is
                                                                     // empty and the SelectedText assignment below
                                                                     // inserts "* " at the caret instead of replacing the
@@ -910,20 +908,20 @@ namespace CalsaLia
                                                                     rtb_ans.SelectionLength = ans_word[j].Length + 1 - (ans_word[j].Length + 1);
                                                                     rtb_ans.SelectionColor = Color.Red;
                                                                     rtb_ans.SelectedText = "* ";
-                                                                    // After the insert at pos_length1, the typed word
-                                                                    // starts two characters later, at pos_length1 + 2.
+                                                                    // After the insert at pos_ans, the typed word
+                                                                    // starts two characters later, at pos_ans + 2.
                                                                     // temp1 is set there so the next Find for the same
                                                                     // word still reaches it.
-                                                                    temp1 = pos_length1 + 2;
+                                                                    temp1 = pos_ans + 2;
                                                                     incorrect = incorrect + 1;
                                                                 }
-                                                                pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                pos_length = rtb_que.Find(que_word[m].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                                rtb_ans.SelectionStart = pos_length1;
+                                                                pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                pos_ques = rtb_que.Find(que_word[m].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                                rtb_ans.SelectionStart = pos_ans;
                                                                 rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                                 rtb_ans.SelectionColor = Color.Green;
-                                                                temp = pos_length + ((que_word[m].Length) + 1);
-                                                                temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                                temp = pos_ques + ((que_word[m].Length) + 1);
+                                                                temp1 = pos_ans + (ans_word[j].Length + 1);
                                                                 answord = m + 1;
                                                                 qword = answord;
                                                                 incorrect = incorrect + 1;
@@ -936,12 +934,12 @@ namespace CalsaLia
                                                         // was; once every model word is used, it is extra.
                                                         if (m == que_word.Length)
                                                         {
-                                                            pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                            if (answord < que_word.Length) pos_length = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                            rtb_ans.SelectionStart = pos_length1;
+                                                            pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                            if (answord < que_word.Length) pos_ques = rtb_que.Find(que_word[answord].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                            rtb_ans.SelectionStart = pos_ans;
                                                             rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                             rtb_ans.SelectionColor = Color.Red;
-                                                            temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                            temp1 = pos_ans + (ans_word[j].Length + 1);
                                                             qword = qword + 1;
                                                             incorrect = incorrect + 1;
                                                         }
@@ -972,23 +970,23 @@ namespace CalsaLia
                                                 int j = 0; int q = 0; int t = 0;
                                                 for (int l = 0; l < ans_word.Length; l++)
                                                 {
-                                                    int pos_length1 = 0;
-                                                    int pos_length = 0;
+                                                    int pos_ans = 0;
+                                                    int pos_ques = 0;
                                                     if (q != que_word.Length)
                                                     {
                                                         if (ans_word[l] == que_word[q])
                                                         {
-                                                            pos_length1 = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                            pos_length = rtb_que.Find(que_word[q].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                            rtb_que.SelectionStart = pos_length;
+                                                            pos_ans = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                            pos_ques = rtb_que.Find(que_word[q].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                            rtb_que.SelectionStart = pos_ques;
                                                             rtb_que.SelectionLength = que_word[q].Length + 1;
-                                                            rtb_ans.SelectionStart = pos_length1;
+                                                            rtb_ans.SelectionStart = pos_ans;
                                                             rtb_ans.SelectionLength = ans_word[l].Length + 1;
                                                             rtb_ans.SelectionColor = Color.Green;
                                                             j = j + 1;
                                                             t = t + 1;
-                                                            temp = pos_length + ((que_word[q].Length) + 1);
-                                                            temp1 = pos_length1 + (ans_word[l].Length + 1);
+                                                            temp = pos_ques + ((que_word[q].Length) + 1);
+                                                            temp1 = pos_ans + (ans_word[l].Length + 1);
                                                             q = q + 1;
                                                         }
                                                         else
@@ -999,25 +997,25 @@ namespace CalsaLia
                                                                 {
                                                                     for (int k = t; k < m; k++)
                                                                     {
-                                                                        pos_length1 = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                        rtb_ans.SelectionStart = pos_length1;
+                                                                        pos_ans = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                        rtb_ans.SelectionStart = pos_ans;
                                                                         // Zero-length selection again, so "* " is inserted
                                                                         // rather than overwriting the word.
                                                                         rtb_ans.SelectionLength = ans_word[l].Length + 1 - (ans_word[l].Length + 1);
                                                                         rtb_ans.SelectionColor = Color.Red;
                                                                         rtb_ans.SelectedText = "* ";
                                                                         incorrect = incorrect + 1;
-                                                                        temp1 = pos_length1 + 2;
+                                                                        temp1 = pos_ans + 2;
                                                                     }
-                                                                    pos_length1 = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                    pos_length = rtb_que.Find(que_word[m].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                                    rtb_ans.SelectionStart = pos_length1;
+                                                                    pos_ans = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                    pos_ques = rtb_que.Find(que_word[m].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                                    rtb_ans.SelectionStart = pos_ans;
                                                                     rtb_ans.SelectionLength = ans_word[l].Length + 1;
                                                                     rtb_ans.SelectionColor = Color.Green;
                                                                     q = m + 1;
                                                                     t = q;
-                                                                    temp = pos_length + ((que_word[m].Length) + 1);
-                                                                    temp1 = pos_length1 + (ans_word[l].Length + 1);
+                                                                    temp = pos_ques + ((que_word[m].Length) + 1);
+                                                                    temp1 = pos_ans + (ans_word[l].Length + 1);
                                                                     break;
                                                                 }
                                                             }
@@ -1026,14 +1024,14 @@ namespace CalsaLia
                                                             // same model word is expected next.
                                                             if (m == que_word.Length)
                                                             {
-                                                                pos_length1 = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                pos_length = rtb_que.Find(que_word[q].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                                rtb_ans.SelectionStart = pos_length1;
+                                                                pos_ans = rtb_ans.Find(ans_word[l].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                pos_ques = rtb_que.Find(que_word[q].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                                rtb_ans.SelectionStart = pos_ans;
                                                                 rtb_ans.SelectionLength = ans_word[l].Length + 1;
                                                                 rtb_ans.SelectionColor = Color.Red;
                                                                 incorrect = incorrect + 1;
                                                                 t = t + 1;
-                                                                temp1 = pos_length1 + (ans_word[l].Length + 1);
+                                                                temp1 = pos_ans + (ans_word[l].Length + 1);
                                                             }
                                                         }
                                                     }
@@ -1044,12 +1042,12 @@ namespace CalsaLia
                                                         // and the break below ends the outer loop.
                                                         for (int extra = l; extra < ans_word.Length; extra++)
                                                         {
-                                                            pos_length1 = rtb_ans.Find(ans_word[extra].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                            rtb_ans.SelectionStart = pos_length1;
+                                                            pos_ans = rtb_ans.Find(ans_word[extra].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                            rtb_ans.SelectionStart = pos_ans;
                                                             rtb_ans.SelectionLength = ans_word[extra].Length + 1;
                                                             rtb_ans.SelectionColor = Color.Red;
                                                             incorrect = incorrect + 1;
-                                                            temp1 = pos_length1 + (ans_word[extra].Length + 1);
+                                                            temp1 = pos_ans + (ans_word[extra].Length + 1);
                                                         }
                                                         break;
                                                     }
@@ -1059,12 +1057,12 @@ namespace CalsaLia
                                                 // as above, and count as incorrect.
                                                 for (int p = q; p < que_word.Length; p++)
                                                 {
-                                                    int pos_length = rtb_que.Find(que_word[p].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
+                                                    int pos_ques = rtb_que.Find(que_word[p].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
                                                     rtb_ans.SelectionStart = temp1 - 1;
                                                     rtb_ans.SelectionLength = que_word[p].Length + 1 - (que_word[p].Length + 1);
                                                     rtb_ans.SelectionColor = Color.Red;
                                                     rtb_ans.SelectedText = "* ";
-                                                    temp = pos_length + ((que_word[p].Length) + 1);
+                                                    temp = pos_ques + ((que_word[p].Length) + 1);
                                                     temp1 = temp1 + 2;
                                                     incorrect = incorrect + 1;
                                                 }
@@ -1077,22 +1075,22 @@ namespace CalsaLia
                                             int matched = 0;
                                             for (int j = 0; j < ans_word.Length; j++)
                                             {
-                                                int pos_length1 = 0;
+                                                int pos_ans = 0;
                                                 int pos_ques = 0;
                                                 if (qword != que_word.Length)
                                                 {
                                                     if (ans_word[j] == que_word[qword])
                                                     {
-                                                        pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                        pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
                                                         pos_ques = rtb_que.Find(que_word[qword].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                        rtb_ans.SelectionStart = pos_length1;
+                                                        rtb_ans.SelectionStart = pos_ans;
                                                         rtb_ans.SelectionLength = ans_word[j].Length + 1;
 
                                                         rtb_ans.SelectionColor = Color.Green;
                                                         matched = matched + 1;
                                                         answord++;
                                                         temp = pos_ques + ((que_word[qword].Length) + 1);
-                                                        temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                        temp1 = pos_ans + (ans_word[j].Length + 1);
                                                         qword = qword + 1;
                                                     }
                                                     else
@@ -1105,26 +1103,26 @@ namespace CalsaLia
                                                             {
                                                                 for (int k = answord; k < m; k++)
                                                                 {
-                                                                    pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
-                                                                    rtb_ans.SelectionStart = pos_length1;
+                                                                    pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                    rtb_ans.SelectionStart = pos_ans;
                                                                     // Zero-length selection, so "* " is inserted before
                                                                     // the typed word, one per skipped model word.
                                                                     rtb_ans.SelectionLength = ans_word[j].Length + 1 - (ans_word[j].Length + 1);
                                                                     rtb_ans.SelectionColor = Color.Red;
                                                                     rtb_ans.SelectedText = "* ";
-                                                                    temp1 = pos_length1 + 2;
+                                                                    temp1 = pos_ans + 2;
                                                                     incorrect = incorrect + 1;
                                                                 }
-                                                                pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                                pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
                                                                 pos_ques = rtb_que.Find(que_word[m].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
-                                                                rtb_ans.SelectionStart = pos_length1;
+                                                                rtb_ans.SelectionStart = pos_ans;
                                                                 rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                                 rtb_ans.SelectionColor = Color.Green;
                                                                 qword = m + 1;
                                                                 matched = matched + 1;
                                                                 answord = qword;
                                                                 temp = pos_ques + ((que_word[m].Length) + 1);
-                                                                temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                                temp1 = pos_ans + (ans_word[j].Length + 1);
                                                                 break;
                                                             }
                                                         }
@@ -1133,15 +1131,15 @@ namespace CalsaLia
                                                         // typed word is compared with the same model word.
                                                         if (m == que_word.Length)
                                                         {
-                                                            pos_length1 = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
+                                                            pos_ans = rtb_ans.Find(ans_word[j].ToString(), temp1, rtb_ans.Text.Length, RichTextBoxFinds.None);
                                                             pos_ques = rtb_que.Find(que_word[qword].ToString(), temp, rtb_que.Text.Length, RichTextBoxFinds.None);
                                                             rtb_que.SelectionStart = pos_ques;
                                                             rtb_que.SelectionLength = que_word[qword].Length + 1;
-                                                            rtb_ans.SelectionStart = pos_length1;
+                                                            rtb_ans.SelectionStart = pos_ans;
                                                             rtb_ans.SelectionLength = ans_word[j].Length + 1;
                                                             rtb_ans.SelectionColor = Color.Red;
                                                             incorrect = incorrect + 1;
-                                                            temp1 = pos_length1 + (ans_word[j].Length + 1);
+                                                            temp1 = pos_ans + (ans_word[j].Length + 1);
 
                                                             // Looks at up to five following typed words and
                                                             // raises answord once for each one that already
